@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
-using FireFormCode;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
 
 namespace DorbeVo.Forms2026
 {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
-using FireFormCode;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
 
 namespace DorbeVo.Forms2026
 {

@@ -1,7 +1,8 @@
 using System;
 using System.Collections.Generic;
 
-using DorbeVo.DataTypes;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
 
 namespace DorbeVo.Forms2026
 {

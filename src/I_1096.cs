@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using SharedClassLibrary.Attributes;
+using System.ComponentModel.DataAnnotations;
 
 namespace DorbeVo.Forms2026
 {

@@ -1,6 +1,7 @@
 using DorbeVo;
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 
 namespace DorbeVo.Forms2026

@@ -2,6 +2,8 @@ namespace DorbeVo.Forms2026
 {
   using System;
   using System.Collections.Generic;
+  using System.ComponentModel;
+  using System.ComponentModel.DataAnnotations;
   /// <summary>
   /// Form_1098_E (0.0.0.0) subset.
   /// </summary>

@@ -1,4 +1,5 @@
-using FireFormCode;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using FireFormCode;
+using System.ComponentModel.DataAnnotations;
 using System;
 using System.Collections.Generic;
 

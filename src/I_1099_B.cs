@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Exceptions;
-using static DorbeVo.DataAttribute;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
 
 namespace DorbeVo.Forms2026
 {

@@ -1,4 +1,5 @@
-using FormsData.Api.DataStore.Constants;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,5 @@
-using FireForm_Code.interface_validation;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 
 namespace DorbeVo.Forms2026

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 //This file should be included in a partial class with I_1099_G_Class to provide type checking for some value assignments
 namespace DorbeVo.Forms2026

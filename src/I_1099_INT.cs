@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using FormFieldAttributes;
-using FormQueries;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
 
 namespace DorbeVo.Forms2026
 {
@@ -16,7 +16,7 @@ namespace DorbeVo.Forms2026
     [FormType("1099-INT")]
     [ImportExportTitle("1099-INT")]
     [DisplayOrder(9)]
-    public interface I_1099_INT : IDorbeVo.IId
+    public interface I_1099_INT : DorbeVo.IId
     {
         /// <summary>
         /// This is the only method on the interface. It sits next to the two state blocks, but

@@ -1,4 +1,5 @@
-using FireFormCode;
+using System;
+using System.ComponentModel;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Security;

@@ -1,5 +1,6 @@
 using System; 
-using System.Windows.Forms;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
 using DorbeVo; 
 using System.Collections.Generic;
 

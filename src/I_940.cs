@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using System;
 using System.Numerics;
 using System.ComponentModel.DataAnnotations;
-using FormAttributes;
 #endregion
 
 /// <summary>
