@@ -2291,13 +2291,13 @@ namespace DorbeVo.Forms2026
     public string Employee_combined_address_ { get => $"{Employee_Street_Addresses} {Emploee_Street_Address2}".Trim(); }
 
     /// <summary>
-    /// Built from the employer's second address line only. Trim makes a null or whitespace-only
-    /// value an empty string, even though the property is marked Required.
+    /// Like the employee version, Trim removes the trailing space left when address line 2 is empty
+    /// or null.
     /// </summary>
     [DisplayOrder(319), PrintOrder(0),
       ImportExportExampleData(""), ImportExportColumnName("Employer Combined Address"), Required,
       MaxLength(maxLen: 250)]
-    public string Employer_combined_address_ { get => $"{Employers_address_2}".Trim(); }
+    public string Employer_combined_address_ { get => $"{ALE_Street_Addresses} {Employers_address_2}".Trim(); }
 
     /// <summary>
     /// Trim only removes leading and trailing spaces, so a missing state between city and country

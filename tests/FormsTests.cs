@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
@@ -69,6 +70,17 @@ public class FormsTests
     }
 
     [Fact]
+    public void TheEmployerCombinedAddressJoinsBothStreetLines()
+    {
+        var record = DispatchProxy.Create<I_1095_C, FormRecord>();
+        var values = ((FormRecord)(object)record).Values;
+        values[nameof(I_1095_C.ALE_Street_Addresses)] = "12 Main St";
+        Assert.Equal("12 Main St", record.Employer_combined_address_);
+        values[nameof(I_1095_C.Employers_address_2)] = "Suite 5";
+        Assert.Equal("12 Main St Suite 5", record.Employer_combined_address_);
+    }
+
+    [Fact]
     public void TheFormattersJoinTheirPartsAndDropOnlyTheConditionalOnes()
     {
         Assert.Equal("Austin TX 78701", new CityStateZip___Do_not_useFormatter { City = "Austin", State = "TX", Zip = "78701" }.Format());
@@ -99,4 +111,16 @@ public class FormsTests
         Assert.Equal(new[] { PrintFormSelect.Form_94x_Online_Signature_PIN_Registration_IN }, Templates("941-Signature-Pin", ""));
         Assert.All(typeof(PrintFormSelect).GetFields(), f => Assert.Equal(2026, Attr<FormYearAttribute>(f).Year));
     }
+}
+
+/// <summary>
+/// A caller's record for any form: its columns come from Values, and its computed members run the
+/// form's own getters.
+/// </summary>
+public class FormRecord : DispatchProxy
+{
+    public Dictionary<string, object> Values { get; } = new();
+
+    protected override object Invoke(MethodInfo method, object[] args) => method.IsAbstract ? Values.GetValueOrDefault(method.Name[4..])
+        : ((Func<string>)Activator.CreateInstance(typeof(Func<string>), this, method.MethodHandle.GetFunctionPointer()))();
 }
