@@ -766,7 +766,7 @@ namespace DorbeVo.Forms2026
         [PrintOrder(0)]
         [ImportExportExampleData("")]
         [Required]
-        [MaxLength(10)]
+        [MaxLength(60)]
         string Employers_City_State_Zip_ { get; }
 
         /// <summary>

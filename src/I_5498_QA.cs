@@ -291,7 +291,7 @@ namespace DorbeVo.Forms2026
         [DisplayOrder(28)]
         [PrintOrder(0)]
         [ImportExportExampleData("Must be 1 - 100 characters. Must include @ with at least one letter before it. Must include a domain after @ containing a period (.) with at least one letter both before and after the period. If a Beneficiary’s email address is provided, we will email the Beneficiary for consent for electronic delivery of tax forms should you choose that service option. If the Beneficiary's consents, they will get immediate access to their tax form(s) online and a paper copy will not be mailed.")]
-        [MaxLength(40)]
+        [MaxLength(100)]
         string BENEFICIARYS_email_ { get; set; }
         /// <summary>
         /// Box amounts are nullable decimals, so a blank cell stays null instead of becoming 0. Box

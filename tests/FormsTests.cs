@@ -15,6 +15,9 @@ public class FormsTests
 
     static PropertyInfo Column(Type form, string name) => form.GetProperty(name);
 
+    static bool Accepts(Type form, string name, object value) =>
+        Column(form, name).GetCustomAttributes<DataAnnotations.ValidationAttribute>().All(a => a.IsValid(value));
+
     static string[] Templates(string formType, string title) => typeof(PrintFormSelect).GetFields()
         .Where(f => Attr<FormTypeAttribute>(f).FormType == formType && Attr<PrintFormTitleAttribute>(f).Title == title)
         .Select(f => (string)f.GetRawConstantValue()).ToArray();
@@ -67,6 +70,14 @@ public class FormsTests
         var box = Column(typeof(I_941), nameof(I_941.Preparer_Signature_));
         Assert.Equal(0u, Attr<DisplayOrderAttribute>(box).Order);
         Assert.Equal("", Attr<ImportExportExampleDataAttribute>(Column(typeof(I_1095_B), nameof(I_1095_B.Last_suffix_))).ExampleData);
+    }
+
+    [Fact]
+    public void AValueWithinItsDocumentedLengthPassesValidation()
+    {
+        Assert.True(Accepts(typeof(IW_2), nameof(IW_2.Employers_City_State_Zip_), "Springfield IL 62704"));
+        Assert.True(Accepts(typeof(I_5498_QA), nameof(I_5498_QA.BENEFICIARYS_email_), new string('a', 88) + "@example.com"));
+        Assert.False(Accepts(typeof(I_5498_QA), nameof(I_5498_QA.BENEFICIARYS_email_), new string('a', 89) + "@example.com"));
     }
 
     [Fact]
