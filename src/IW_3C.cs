@@ -57,10 +57,9 @@ namespace DorbeVo.Forms2026
         { get; set; }
 
         /// <summary>
-        /// The second address line is marked Required here, so an import row that leaves it blank
-        /// is rejected as incomplete, just as a blank first line would be.
+        /// The second address line is optional, so an import row may leave it blank.
         /// </summary>
-        [ImportExportColumnName("Employers Address 2"), DisplayOrder(4), Required, MaxLength(40), PrintOrder(0), ImportExportExampleData("")]
+        [ImportExportColumnName("Employers Address 2"), DisplayOrder(4), MaxLength(40), PrintOrder(0), ImportExportExampleData("")]
         string Employers_address_2_
         { get; set; }
 

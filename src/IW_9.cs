@@ -33,10 +33,9 @@ namespace DorbeVo.Forms2026
         { get; set; }
 
         /// <summary>
-        /// Middle name and suffix are both marked Required here, so a row that leaves either one
-        /// blank fails the requiredness check.
+        /// Middle name and suffix are both optional, so a row may leave either one blank.
         /// </summary>
-        [ImportExportColumnName("Employee Middle Name"), DisplayOrder(1), Required, MaxLength(57), PrintOrder(0), ImportExportExampleData("")]
+        [ImportExportColumnName("Employee Middle Name"), DisplayOrder(1), MaxLength(57), PrintOrder(0), ImportExportExampleData("")]
         string Employee_middle_name
         { get; set; }
 
@@ -48,11 +47,11 @@ namespace DorbeVo.Forms2026
         string Employee_lastname
         { get; set; }
 
-        [ImportExportColumnName("Employee Address2"), DisplayOrder(2), Required, MaxLength(40), PrintOrder(0), ImportExportExampleData("")]
+        [ImportExportColumnName("Employee Address2"), DisplayOrder(2), MaxLength(40), PrintOrder(0), ImportExportExampleData("")]
         string Employee_address2
         { get; set; }
 
-        [ImportExportColumnName("Employee Suffix"), DisplayOrder(3), Required, MaxLength(57), PrintOrder(0), ImportExportExampleData("")]
+        [ImportExportColumnName("Employee Suffix"), DisplayOrder(3), MaxLength(57), PrintOrder(0), ImportExportExampleData("")]
         string Employee_suffix
         { get; set; }
 

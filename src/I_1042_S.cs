@@ -296,15 +296,13 @@ namespace DorbeVo.Forms2026
         public string Withholding_agents_name1_ { get; set; }
 
         /// <summary>
-        /// Marked Required, while the guidance describes this line as supplementary name
-        /// information.
+        /// Optional, as the guidance describes this line as supplementary name information.
         /// </summary>
         [ImportExportColumnName("12d Withholding agent's name 2")]
         [DisplayOrder((uint) 28)]
         [PrintOrder((uint) 15)]
         [ImportExportExampleData("Withholding agent’s name must contain between 1 and 40 characters.   Enter supplementary withholding agent’s name information. Use this line for additional names (for example, partners or joint owners), trade names, stage names, aliases, or titles. Also, use this line for “in care of,' “Attn:” or “via”.")]
         [SbaPrintColumnName("P-Name 2 - Box 12d Agent Name")]
-        [Required()]
         [MaxLength(40)]
         public string Withholding_agents_name2_ { get; set; }
 

@@ -196,7 +196,7 @@ namespace DorbeVo.Forms2026
         string First_name_ { get; set; }
 
         /// <summary>
-        /// Required, and capped at 20 characters by the attribute. The example text speaks of a
+        /// Optional, and capped at 20 characters by the attribute. The example text speaks of a
         /// single initial, but the attribute's limit of 20 is what holds.
         /// </summary>
         [IRecipient("MiddleName")]
@@ -205,7 +205,6 @@ namespace DorbeVo.Forms2026
         [PrintOrder(0)]
         [ImportExportExampleData("Part I Employee's Middle Initial must contain 1 alpha character.")]
         [SbaPrintColumnName("R-Middle Initial")]
-        [Required]
         [MaxLength(20)]
         string Middle_name_ { get; set; }
 

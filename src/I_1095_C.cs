@@ -60,8 +60,8 @@ namespace DorbeVo.Forms2026
     string ALE_Street_Addresses { get; set; }
 
     /// <summary>
-    /// Nullable because the second address line is optional; Required is absent here but present on
-    /// the employee's second line.
+    /// Nullable because the second address line is optional; Required is absent here as on the
+    /// employee's second line.
     /// </summary>
     [IPayer("StreetAddress2"),
       ImportExportColumnName("9 Street address 2"), DisplayOrder(5), PrintOrder(0),
@@ -152,12 +152,12 @@ namespace DorbeVo.Forms2026
 
 
     /// <summary>
-    /// Marked Required with a 20-character limit, although the help text describes a single letter.
+    /// Optional, with a 20-character limit, although the help text describes a single letter.
     /// </summary>
     [IRecipient("MiddleName"),
       ImportExportColumnName("1 Employee's  middle initial"), DisplayOrder(14), PrintOrder(0),
       ImportExportExampleData("Employee's Middle Initial must contain 1 alpha character."),
-      SbaPrintColumnName("R-Middle Initial"), Required, MaxLength(maxLen: 20)]
+      SbaPrintColumnName("R-Middle Initial"), MaxLength(maxLen: 20)]
     string Employee_Middle_name_ { get; set; }
 
 
@@ -169,13 +169,12 @@ namespace DorbeVo.Forms2026
 
 
     /// <summary>
-    /// Required by the attributes, yet the help text caps a suffix at 4 characters while MaxLength
-    /// allows 25.
+    /// Optional. The help text caps a suffix at 4 characters while MaxLength allows 25.
     /// </summary>
     [IRecipient("Suffix"),
       ImportExportColumnName("1 Employee's suffix"), DisplayOrder(16), PrintOrder(0),
       ImportExportExampleData("Employee's Suffix must contain maximum 4 characters. It may only contain A-Z, 0-9, hyphens (-), apostrophes ('), ampersand (&), period (.) and comma (,)."),
-      Required, MaxLength(maxLen: 25)]
+      MaxLength(maxLen: 25)]
     string Employees_suffix_ { get; set; }
 
 
@@ -187,13 +186,13 @@ namespace DorbeVo.Forms2026
 
 
     /// <summary>
-    /// Unlike the employer's second line, this one is marked Required. It is the second part of
+    /// Optional like the employer's second line. It is the second part of
     /// Employee_combined_address_.
     /// </summary>
     [IRecipient("StreetAddress2"),
       ImportExportColumnName("3 Street address 2"), DisplayOrder(18), PrintOrder(0),
       ImportExportExampleData("Employee's Address 2 may contain between 1 and 40 characters."),
-      SbaPrintColumnName("R-Addr Line 2"), Required, MaxLength(maxLen: 250)]
+      SbaPrintColumnName("R-Addr Line 2"), MaxLength(maxLen: 250)]
     string Emploee_Street_Address2 { get; set; }
 
 

@@ -61,10 +61,10 @@ namespace DorbeVo.Forms2026
         String FILERS_country_ { get; set; }
 
         /// <summary>
-        /// Address line 2 is marked Required here, unlike name2. Validation will reject an empty
-        /// second address line.
+        /// Address line 2 is optional, like name2, so validation accepts an empty second address
+        /// line.
         /// </summary>
-        [ImportExportColumnName("Filers Address2"), DisplayOrder(3), PrintOrder(0), ImportExportExampleData(""), Required, MaxLength(40)]
+        [ImportExportColumnName("Filers Address2"), DisplayOrder(3), PrintOrder(0), ImportExportExampleData(""), MaxLength(40)]
         String FILERS_address2 { get; set; }
 
         [ImportExportColumnName("Filers Zip"), DisplayOrder(3), PrintOrder(0), ImportExportExampleData(""), Required, MaxLength(15)]

@@ -121,7 +121,6 @@ namespace DorbeVo.Forms2026
         [DisplayOrder(11)]
         [PrintOrder(0)]
         [ImportExportExampleData("")]
-        [Required]
         [MaxLength(40)]
         string LENDERS_address2_ { get; set; }
 

@@ -172,7 +172,7 @@ namespace DorbeVo.Forms2026
         [ImportExportColumnName("1 Gross distribution"), DisplayOrder(30), PrintOrder(0), ImportExportExampleData("Maximum numeric characters allowed is 12."), SbaPrintColumnName("Box 1 amt"), Required]
         decimal? Gross_distribution_ { get; set; }
 
-        [ImportExportColumnName("2a Taxable amount"), DisplayOrder(31), PrintOrder(0), ImportExportExampleData("Maximum numeric characters allowed is 12."), SbaPrintColumnName("Box 2a amt"), Required]
+        [ImportExportColumnName("2a Taxable amount"), DisplayOrder(31), PrintOrder(0), ImportExportExampleData("Maximum numeric characters allowed is 12."), SbaPrintColumnName("Box 2a amt")]
         decimal? Taxable_amount_ { get; set; }
 
         /// <summary>

@@ -73,6 +73,29 @@ public class FormsTests
     }
 
     [Fact]
+    public void AnOptionalColumnLeftBlankPassesValidationWhileARequiredOneFails()
+    {
+        Assert.All(new[]
+        {
+            (typeof(IW_3C), nameof(IW_3C.Employers_address_2_)),
+            (typeof(IW_9), nameof(IW_9.Employee_middle_name)),
+            (typeof(IW_9), nameof(IW_9.Employee_address2)),
+            (typeof(IW_9), nameof(IW_9.Employee_suffix)),
+            (typeof(I_1042_S), nameof(I_1042_S.Withholding_agents_name2_)),
+            (typeof(I_1095_B), nameof(I_1095_B.Middle_name_)),
+            (typeof(I_1095_C), nameof(I_1095_C.Employee_Middle_name_)),
+            (typeof(I_1095_C), nameof(I_1095_C.Employees_suffix_)),
+            (typeof(I_1095_C), nameof(I_1095_C.Emploee_Street_Address2)),
+            (typeof(I_1096), nameof(I_1096.FILERS_address2)),
+            (typeof(I_1098), nameof(I_1098.LENDERS_telephone_number_)),
+            (typeof(I_1098), nameof(I_1098.Description_property1_)),
+            (typeof(I_1099_A), nameof(I_1099_A.LENDERS_address2_)),
+            (typeof(I_1099_R), nameof(I_1099_R.Taxable_amount_)),
+        }, c => Assert.True(Accepts(c.Item1, c.Item2, null), c.Item2));
+        Assert.False(Accepts(typeof(IW_3C), nameof(IW_3C.Employers_address_1_), null));
+    }
+
+    [Fact]
     public void AValueWithinItsDocumentedLengthPassesValidation()
     {
         Assert.True(Accepts(typeof(IW_2), nameof(IW_2.Employers_City_State_Zip_), "Springfield IL 62704"));
