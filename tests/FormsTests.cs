@@ -148,7 +148,7 @@ public class FormsTests
 }
 
 /// <summary>
-/// A caller's record for any form: its columns come from Values, and its computed members run the
+/// A caller's record for any form: its columns come from Values, and its computed text members run the
 /// form's own getters.
 /// </summary>
 public class FormRecord : DispatchProxy
