@@ -72,9 +72,4 @@ namespace DorbeVo
     {
         public string Name { get; } = name;
     }
-
-    /// <summary>
-    /// .NET's MaxLengthAttribute, with the constructor parameter named maxLen as the forms write it.
-    /// </summary>
-    public class MaxLengthAttribute(int maxLen) : System.ComponentModel.DataAnnotations.MaxLengthAttribute(maxLen) { }
 }

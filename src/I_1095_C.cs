@@ -24,7 +24,7 @@ namespace DorbeVo.Forms2026
     /// combined value.
     /// </summary>
     [ImportExportColumnName("Employee Last Suffix"), DisplayOrder(1), PrintOrder(0),
-      ImportExportExampleData(""), SbaPrintColumnName("R-Last Name"), MaxLength(maxLen: 20)]
+      ImportExportExampleData(""), SbaPrintColumnName("R-Last Name"), MaxLength(20)]
     public string Employee_Last_suffix_ { get; }
 
 
@@ -37,7 +37,7 @@ namespace DorbeVo.Forms2026
     [IPayer("TinNumber"),
       ImportExportColumnName("8 Employer identification number (EIN)"), DisplayOrder(2), PrintOrder(0),
       ImportExportExampleData("Employer Identification Number (EIN) must be 9 numeric digits as XX-XXXXXXX."),
-      SbaPrintColumnName("P-TIN"), Required, MaxLength(maxLen: 15)]
+      SbaPrintColumnName("P-TIN"), Required, MaxLength(15)]
     string Employer_EIN_ { get; set; }
 
 
@@ -49,14 +49,14 @@ namespace DorbeVo.Forms2026
     [IPayer("Name"),
       ImportExportColumnName("7 Name of employer"), DisplayOrder(3), PrintOrder(0),
       ImportExportExampleData("Employer's Name must contain between 1 and 40 characters."),
-      SbaPrintColumnName("P-Name 1"), Required, MaxLength(maxLen: 110)]
+      SbaPrintColumnName("P-Name 1"), Required, MaxLength(110)]
     string ALE_Name { get; set; }
 
 
     [IPayer("StreetAddress"),
       ImportExportColumnName("9 Street address 1"), DisplayOrder(4), PrintOrder(0),
       ImportExportExampleData("Employer's Address 1 must contain between 1 and 40 characters."),
-      SbaPrintColumnName("P-Addr Line 1"), Required, MaxLength(maxLen: 70)]
+      SbaPrintColumnName("P-Addr Line 1"), Required, MaxLength(70)]
     string ALE_Street_Addresses { get; set; }
 
     /// <summary>
@@ -66,14 +66,14 @@ namespace DorbeVo.Forms2026
     [IPayer("StreetAddress2"),
       ImportExportColumnName("9 Street address 2"), DisplayOrder(5), PrintOrder(0),
       ImportExportExampleData("Employer's Address 2 may  contain between 1 and 40 characters."),
-      SbaPrintColumnName("P-Addr Line 2"), MaxLength(maxLen: 250)]
+      SbaPrintColumnName("P-Addr Line 2"), MaxLength(250)]
     string? Employers_address_2 { get; set; }
 
 
     [IPayer("City"),
       ImportExportColumnName("11 City or town"), DisplayOrder(6), PrintOrder(0),
       ImportExportExampleData("Employer's City must contain between 1 and 40 characters. The city field cannot contain any special characters, such as dashes, slashes, periods, commas, etc."),
-      SbaPrintColumnName("P-City"), Required, MaxLength(maxLen: 22)]
+      SbaPrintColumnName("P-City"), Required, MaxLength(22)]
     string ALE_City_Town_ { get; set; }
 
 
@@ -84,7 +84,7 @@ namespace DorbeVo.Forms2026
     [IPayer("State"),
       ImportExportColumnName("12 State or province"), DisplayOrder(7), PrintOrder(0),
       ImportExportExampleData("Employer's State must contain only 2 alpha characters for a valid state or US Territory. Reference the State Codes tab for valid state codes."),
-      SbaPrintColumnName("P-State"), Required, ForceUppercase, MaxLength(maxLen: 17)]
+      SbaPrintColumnName("P-State"), Required, ForceUppercase, MaxLength(17)]
     string ALE_State_province_ { get; set; }
 
 
@@ -95,7 +95,7 @@ namespace DorbeVo.Forms2026
     [IPayer("Country"),
       ImportExportColumnName("13 Country"), DisplayOrder(8), PrintOrder(0),
       ImportExportExampleData("Employer's Country code must be US. Please enter US in the field below."),
-      SbaPrintColumnName("P-Country"), Required, DefaultValue("US"), MaxLength(maxLen: 2)]
+      SbaPrintColumnName("P-Country"), Required, DefaultValue("US"), MaxLength(2)]
     string ALE_Country_ { get; set; }
 
 
@@ -107,7 +107,7 @@ namespace DorbeVo.Forms2026
     [IPayer("PostalCode"),
       ImportExportColumnName("13 ZIP or foreign postal code"), DisplayOrder(9), PrintOrder(0),
       ImportExportExampleData("Employer's ZIP Code must only contain 5 or 9 numeric characters. If you are using a 9-digit code, you may include a hyphen after the 5th number."),
-      SbaPrintColumnName("P-Zip"), Required, MaxLength(maxLen: 16)]
+      SbaPrintColumnName("P-Zip"), Required, MaxLength(16)]
     string ALE_ZIP_Foreign_ { get; set; }
 
 
@@ -118,7 +118,7 @@ namespace DorbeVo.Forms2026
     [IPayer("PhoneNumber"),
       ImportExportColumnName("10 Contact telephone number"), DisplayOrder(10), PrintOrder(0),
       ImportExportExampleData("Employer's Phone Number must contain 10 numeric characters. You may include hyphens in the proper places. If not, hyphens will be added after import."),
-      SbaPrintColumnName("P-Phone"), Required, MaxLength(maxLen: 30)]
+      SbaPrintColumnName("P-Phone"), Required, MaxLength(30)]
     string Employer_Tel_number_ { get; set; }
 
 
@@ -128,7 +128,7 @@ namespace DorbeVo.Forms2026
     [IPayer("Email"),
       ImportExportColumnName("Email"), DisplayOrder(11), PrintOrder(0),
       ImportExportExampleData("If added, Employer's Email must contain the @ symbol and at least one letter before and after the @ symbol."),
-      MaxLength(maxLen: 250)]
+      MaxLength(250)]
     string? Payer_email_ { get; set; }
 
 
@@ -140,14 +140,14 @@ namespace DorbeVo.Forms2026
     [IRecipient("TinNumber"),
       ImportExportColumnName("2 Employee’s social security number (SSN)"), DisplayOrder(12), PrintOrder(0),
       ImportExportExampleData("Employee's Social Security Number (SSN) must be 9 numeric digits as XXX-XX-XXXX."),
-      SbaPrintColumnName("R-TIN"), Required, MaxLength(maxLen: 15)]
+      SbaPrintColumnName("R-TIN"), Required, MaxLength(15)]
     string Employee_SSN_ { get; set; }
 
 
     [IRecipient("FirstName"),
       ImportExportColumnName("1 Employee's first name"), DisplayOrder(13), PrintOrder(0),
       ImportExportExampleData("Employee's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data."),
-      SbaPrintColumnName("R-First Name"), Required, MaxLength(maxLen: 20)]
+      SbaPrintColumnName("R-First Name"), Required, MaxLength(20)]
     string Employee_First_name_ { get; set; }
 
 
@@ -157,14 +157,14 @@ namespace DorbeVo.Forms2026
     [IRecipient("MiddleName"),
       ImportExportColumnName("1 Employee's  middle initial"), DisplayOrder(14), PrintOrder(0),
       ImportExportExampleData("Employee's Middle Initial must contain 1 alpha character."),
-      SbaPrintColumnName("R-Middle Initial"), MaxLength(maxLen: 20)]
+      SbaPrintColumnName("R-Middle Initial"), MaxLength(20)]
     string Employee_Middle_name_ { get; set; }
 
 
     [IRecipient("LastName"),
       ImportExportColumnName("1 Employee's last name"), DisplayOrder(15), PrintOrder(0),
       ImportExportExampleData("Employee's Last Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data. If the employee is a company and only has one name, you can enter it in this field and leave Employee's First Name blank."),
-      Required, MaxLength(maxLen: 20)]
+      Required, MaxLength(20)]
     string Employee_Last_name_ { get; set; }
 
 
@@ -174,14 +174,14 @@ namespace DorbeVo.Forms2026
     [IRecipient("Suffix"),
       ImportExportColumnName("1 Employee's suffix"), DisplayOrder(16), PrintOrder(0),
       ImportExportExampleData("Employee's Suffix must contain maximum 4 characters. It may only contain A-Z, 0-9, hyphens (-), apostrophes ('), ampersand (&), period (.) and comma (,)."),
-      MaxLength(maxLen: 25)]
+      MaxLength(25)]
     string Employees_suffix_ { get; set; }
 
 
     [IRecipient("StreetAddress1"),
       ImportExportColumnName("3 Street address 1"), DisplayOrder(17), PrintOrder(0),
       ImportExportExampleData("Employee's Address 1 must contain between 1 and 40 characters."),
-      SbaPrintColumnName("R-Addr Line 1"), Required, MaxLength(maxLen: 70)]
+      SbaPrintColumnName("R-Addr Line 1"), Required, MaxLength(70)]
     string Employee_Street_Addresses { get; set; }
 
 
@@ -192,21 +192,21 @@ namespace DorbeVo.Forms2026
     [IRecipient("StreetAddress2"),
       ImportExportColumnName("3 Street address 2"), DisplayOrder(18), PrintOrder(0),
       ImportExportExampleData("Employee's Address 2 may contain between 1 and 40 characters."),
-      SbaPrintColumnName("R-Addr Line 2"), MaxLength(maxLen: 250)]
+      SbaPrintColumnName("R-Addr Line 2"), MaxLength(250)]
     string Emploee_Street_Address2 { get; set; }
 
 
     [IRecipient("City"),
       ImportExportColumnName("4 City or town"), DisplayOrder(19), PrintOrder(0),
       ImportExportExampleData("Employee's City must contain between 1 and 40 characters. The city field cannot contain any special characters, such as dashes, slashes, periods, commas, etc."),
-      SbaPrintColumnName("R-City"), Required, MaxLength(maxLen: 22)]
+      SbaPrintColumnName("R-City"), Required, MaxLength(22)]
     string Employee_City_town_ { get; set; }
 
 
     [IRecipient("State"),
       ImportExportColumnName("5 State or province"), DisplayOrder(20), PrintOrder(0),
       ImportExportExampleData("Employee's State must contain only 2 alpha characters for a valid state or US Territory. Reference the State Codes tab for valid state codes."),
-      SbaPrintColumnName("R-State"), Required, ForceUppercase, MaxLength(maxLen: 17)]
+      SbaPrintColumnName("R-State"), Required, ForceUppercase, MaxLength(17)]
     string Employee_State_Province_ { get; set; }
 
 
@@ -218,7 +218,7 @@ namespace DorbeVo.Forms2026
       ImportExportColumnName("6 Country"), DisplayOrder(21), PrintOrder(0),
       ImportExportExampleData("Employee's Country must contain only 2 alpha characters for a valid Country. Reference the Country Codes Tab for valid country codes."),
       SbaPrintColumnName("R-Country"),
-      Required, DefaultValue("US"), ForceUppercase, MaxLength(maxLen: 2)]
+      Required, DefaultValue("US"), ForceUppercase, MaxLength(2)]
     string Employee_Country_ { get; set; }
 
 
@@ -226,7 +226,7 @@ namespace DorbeVo.Forms2026
       ImportExportColumnName("6 ZIP or foreign postal code"), DisplayOrder(22), PrintOrder(0),
       ImportExportExampleData("Employee's ZIP or Foreign Postal Code must only contain 5 or 9 numeric characters. If you are using a 9-digit code, you may include a hyphen after the 5th number."),
       SbaPrintColumnName("R-Zip"),
-      Required, MaxLength(maxLen: 16)]
+      Required, MaxLength(16)]
     string Employee_ZIP_Foreign_Code_ { get; set; }
 
 
@@ -237,7 +237,7 @@ namespace DorbeVo.Forms2026
     [IRecipient("PhoneNumber"),
       ImportExportColumnName("Telephone no"), DisplayOrder(23), PrintOrder(0),
       ImportExportExampleData("If entered, Employee's Phone Number must contain 10 numeric characters. You may include hyphens in the proper places. If not, hyphens will be added after import."),
-      MaxLength(maxLen: 30)]
+      MaxLength(30)]
     string? Recipient_phone_ { get; set; }
 
 
@@ -248,7 +248,7 @@ namespace DorbeVo.Forms2026
     [IRecipient("Email"),
       ImportExportColumnName("Email"), DisplayOrder(24), PrintOrder(0),
       ImportExportExampleData("If an employee email address is provided, we will email the employee for consent for electronic delivery of tax forms should you choose that service option. If the employee consents, they will get immediate access to their tax form(s) online and a paper copy will not be mailed."),
-      MaxLength(maxLen: 250)]
+      MaxLength(250)]
     string? Recipient_email_ { get; set; }
 
 
@@ -260,7 +260,7 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [ImportExportColumnName("Employee's Age on January 1"), DisplayOrder(25), PrintOrder(0),
       ImportExportExampleData("Up to three numeric characters"),
-      SbaPrintColumnName("Employee Age"), MaxLength(maxLen: 3)]
+      SbaPrintColumnName("Employee Age"), MaxLength(3)]
     string? Employee__Age_Jan_First_ { get; set; }
 
 
@@ -269,7 +269,7 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [ImportExportColumnName("Plan Start Month"), DisplayOrder(26), PrintOrder(0),
       ImportExportExampleData("Plan Start Month is a 2-digit number"),
-      SbaPrintColumnName("Plan Start Month"), MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Plan Start Month"), MaxLength(2)]
     string? Plan_start_month_fmt_ { get; set; }
 
 
@@ -282,7 +282,7 @@ namespace DorbeVo.Forms2026
     [ImportExportColumnName("14 Offer of Coverage All 12 Months"), DisplayOrder(27), PrintOrder(0),
       ImportExportExampleData("Employer Offer of Coverage codes is one of the following: 1A 1B 1C 1D 1E 1F 1G 1H 1J 1K 1L 1M 1N 1O 1P 1Q 1R 1S 1T 1U  " +
       " If you enter an offer of coverage for all 12 months all other month fields should be blank."),
-      SbaPrintColumnName("Coverage Offer Code All12"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Coverage Offer Code All12"), ForceUppercase, MaxLength(2)]
     string? _12months_Offer_Coverage_ { get; set; }
 
 
@@ -294,14 +294,14 @@ namespace DorbeVo.Forms2026
     [ImportExportColumnName("14 Offer of Coverage Jan"), DisplayOrder(28), PrintOrder(0),
       ImportExportExampleData("Employer Offer of Coverage codes is one of the following: 1A 1B 1C 1D 1E 1F 1G 1H 1J 1K 1L 1M 1N 1O 1P 1Q 1R 1S 1T 1U  " +
       " If you enter an offer of coverage for all 12 months all other month fields should be blank."),
-      SbaPrintColumnName("Coverage Offer Code Jan"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Coverage Offer Code Jan"), ForceUppercase, MaxLength(2)]
     string? Jan_Coverage_ { get; set; }
 
 
     [ImportExportColumnName("14 Offer of Coverage Feb"), DisplayOrder(29), PrintOrder(0),
       ImportExportExampleData("Employer Offer of Coverage codes is one of the following: 1A 1B 1C 1D 1E 1F 1G 1H 1J 1K 1L 1M 1N 1O 1P 1Q 1R 1S 1T 1U  " +
       " If you enter an offer of coverage for all 12 months all other month fields should be blank."),
-      SbaPrintColumnName("Coverage Offer Code Feb"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Coverage Offer Code Feb"), ForceUppercase, MaxLength(2)]
     string? Feb_Coverage_ { get; set; }
 
 
@@ -309,7 +309,7 @@ namespace DorbeVo.Forms2026
     [ImportExportColumnName("14 Offer of Coverage Mar"), DisplayOrder(30), PrintOrder(0),
       ImportExportExampleData("Employer Offer of Coverage codes is one of the following: 1A 1B 1C 1D 1E 1F 1G 1H 1J 1K 1L 1M 1N 1O 1P 1Q 1R 1S 1T 1U  " +
       " If you enter an offer of coverage for all 12 months all other month fields should be blank."),
-      SbaPrintColumnName("Coverage Offer Code Mar"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Coverage Offer Code Mar"), ForceUppercase, MaxLength(2)]
     string? Mar_Coverage_ { get; set; }
 
 
@@ -317,7 +317,7 @@ namespace DorbeVo.Forms2026
     [ImportExportColumnName("14 Offer of Coverage Apr"), DisplayOrder(31), PrintOrder(0),
       ImportExportExampleData("Employer Offer of Coverage codes is one of the following: 1A 1B 1C 1D 1E 1F 1G 1H 1J 1K 1L 1M 1N 1O 1P 1Q 1R 1S 1T 1U  " +
       " If you enter an offer of coverage for all 12 months all other month fields should be blank."),
-      SbaPrintColumnName("Coverage Offer Code Apr"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Coverage Offer Code Apr"), ForceUppercase, MaxLength(2)]
     string? Apr_Coverage_ { get; set; }
 
 
@@ -325,7 +325,7 @@ namespace DorbeVo.Forms2026
     [ImportExportColumnName("14 Offer of Coverage May"), DisplayOrder(32), PrintOrder(0),
       ImportExportExampleData("Employer Offer of Coverage codes is one of the following: 1A 1B 1C 1D 1E 1F 1G 1H 1J 1K 1L 1M 1N 1O 1P 1Q 1R 1S 1T 1U  " +
       " If you enter an offer of coverage for all 12 months all other month fields should be blank."),
-      SbaPrintColumnName("Coverage Offer Code May"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Coverage Offer Code May"), ForceUppercase, MaxLength(2)]
     string? May_Coverage_ { get; set; }
 
 
@@ -333,7 +333,7 @@ namespace DorbeVo.Forms2026
     [ImportExportColumnName("14 Offer of Coverage June"), DisplayOrder(33), PrintOrder(0),
       ImportExportExampleData("Employer Offer of Coverage codes is one of the following: 1A 1B 1C 1D 1E 1F 1G 1H 1J 1K 1L 1M 1N 1O 1P 1Q 1R 1S 1T 1U  " +
       " If you enter an offer of coverage for all 12 months all other month fields should be blank."),
-      SbaPrintColumnName("Coverage Offer Code Jun"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Coverage Offer Code Jun"), ForceUppercase, MaxLength(2)]
     string? Jun_Coverage_ { get; set; }
 
 
@@ -341,7 +341,7 @@ namespace DorbeVo.Forms2026
     [ImportExportColumnName("14 Offer of Coverage July"), DisplayOrder(34), PrintOrder(0),
       ImportExportExampleData("Employer Offer of Coverage codes is one of the following: 1A 1B 1C 1D 1E 1F 1G 1H 1J 1K 1L 1M 1N 1O 1P 1Q 1R 1S 1T 1U  " +
       " If you enter an offer of coverage for all 12 months all other month fields should be blank."),
-      SbaPrintColumnName("Coverage Offer Code Jul"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Coverage Offer Code Jul"), ForceUppercase, MaxLength(2)]
     string? Jul_Coverage_ { get; set; }
 
 
@@ -349,7 +349,7 @@ namespace DorbeVo.Forms2026
     [ImportExportColumnName("14 Offer of Coverage Aug"), DisplayOrder(35), PrintOrder(0),
       ImportExportExampleData("Employer Offer of Coverage codes is one of the following: 1A 1B 1C 1D 1E 1F 1G 1H 1J 1K 1L 1M 1N 1O 1P 1Q 1R 1S 1T 1U  " +
       " If you enter an offer of coverage for all 12 months all other month fields should be blank."),
-      SbaPrintColumnName("Coverage Offer Code Aug"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Coverage Offer Code Aug"), ForceUppercase, MaxLength(2)]
     string? Aug_Coverage_ { get; set; }
 
 
@@ -357,7 +357,7 @@ namespace DorbeVo.Forms2026
     [ImportExportColumnName("14 Offer of Coverage Sept"), DisplayOrder(36), PrintOrder(0),
       ImportExportExampleData("Employer Offer of Coverage codes is one of the following: 1A 1B 1C 1D 1E 1F 1G 1H 1J 1K 1L 1M 1N 1O 1P 1Q 1R 1S 1T 1U  " +
       " If you enter an offer of coverage for all 12 months all other month fields should be blank."),
-      SbaPrintColumnName("Coverage Offer Code Sep"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Coverage Offer Code Sep"), ForceUppercase, MaxLength(2)]
     string? Sept_Coverage_ { get; set; }
 
 
@@ -365,7 +365,7 @@ namespace DorbeVo.Forms2026
     [ImportExportColumnName("14 Offer of Coverage Oct"), DisplayOrder(37), PrintOrder(0),
       ImportExportExampleData("Employer Offer of Coverage codes is one of the following: 1A 1B 1C 1D 1E 1F 1G 1H 1J 1K 1L 1M 1N 1O 1P 1Q 1R 1S 1T 1U  " +
       " If you enter an offer of coverage for all 12 months all other month fields should be blank."),
-      SbaPrintColumnName("Coverage Offer Code Oct"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Coverage Offer Code Oct"), ForceUppercase, MaxLength(2)]
     string? Oct_Coverage_ { get; set; }
 
 
@@ -373,7 +373,7 @@ namespace DorbeVo.Forms2026
     [ImportExportColumnName("14 Offer of Coverage Nov"), DisplayOrder(38), PrintOrder(0),
       ImportExportExampleData("Employer Offer of Coverage codes is one of the following: 1A 1B 1C 1D 1E 1F 1G 1H 1J 1K 1L 1M 1N 1O 1P 1Q 1R 1S 1T 1U  " +
       " If you enter an offer of coverage for all 12 months all other month fields should be blank."),
-      SbaPrintColumnName("Coverage Offer Code Nov"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Coverage Offer Code Nov"), ForceUppercase, MaxLength(2)]
     string? Nov_Coverage_ { get; set; }
 
 
@@ -381,7 +381,7 @@ namespace DorbeVo.Forms2026
     [ImportExportColumnName("14 Offer of Coverage Dec"), DisplayOrder(39), PrintOrder(0),
       ImportExportExampleData("Employer Offer of Coverage codes is one of the following: 1A 1B 1C 1D 1E 1F 1G 1H 1J 1K 1L 1M 1N 1O 1P 1Q 1R 1S 1T 1U  " +
       " If you enter an offer of coverage for all 12 months all other month fields should be blank."),
-      SbaPrintColumnName("Coverage Offer Code Dec"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Coverage Offer Code Dec"), ForceUppercase, MaxLength(2)]
     string? Dec_Coverage_ { get; set; }
 
 
@@ -489,7 +489,7 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [ImportExportColumnName("16 Section 4980H Safe Harbor and Other Relief (enter code, if applicable) All 12 Months"), DisplayOrder(53), PrintOrder(0),
       ImportExportExampleData("Applicable Section 4980H Safe Harbor (enter code, if applicable). If a code is entered for all 12 months, all other month fields should be blank."),
-      SbaPrintColumnName("Safe Harbor Code All12"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Safe Harbor Code All12"), ForceUppercase, MaxLength(2)]
     string? Safe_Habor_Other_Relieve_ { get; set; }
 
 
@@ -499,79 +499,79 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [ImportExportColumnName("16 Section 4980H Safe Harbor and Other Relief (enter code, if applicable) Jan"), DisplayOrder(54), PrintOrder(0),
       ImportExportExampleData("Applicable Section 4980H Safe Harbor (enter code, if applicable)"),
-      SbaPrintColumnName("Safe Harbor Code Jan"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Safe Harbor Code Jan"), ForceUppercase, MaxLength(2)]
     string? Section_4980H_Jan_ { get; set; }
 
 
 
     [ImportExportColumnName("16 Section 4980H Safe Harbor and Other Relief (enter code, if applicable) Feb"), DisplayOrder(55), PrintOrder(0),
       ImportExportExampleData("Applicable Section 4980H Safe Harbor (enter code, if applicable)"),
-      SbaPrintColumnName("Safe Harbor Code Feb"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Safe Harbor Code Feb"), ForceUppercase, MaxLength(2)]
     string? Section_4980H_Feb_ { get; set; }
 
 
     [ImportExportColumnName("16 Section 4980H Safe Harbor and Other Relief (enter code, if applicable) Mar"), DisplayOrder(56), PrintOrder(0),
       ImportExportExampleData("Applicable Section 4980H Safe Harbor (enter code, if applicable)"),
-      SbaPrintColumnName("Safe Harbor Code Mar"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Safe Harbor Code Mar"), ForceUppercase, MaxLength(2)]
     string? Section_4980H_Mar_ { get; set; }
 
 
 
     [ImportExportColumnName("16 Section 4980H Safe Harbor and Other Relief (enter code, if applicable) Apr"), DisplayOrder(57), PrintOrder(0),
       ImportExportExampleData("Applicable Section 4980H Safe Harbor (enter code, if applicable)"),
-      SbaPrintColumnName("Safe Harbor Code Apr"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Safe Harbor Code Apr"), ForceUppercase, MaxLength(2)]
     string? Section_4980H_Apr_ { get; set; }
 
 
     [ImportExportColumnName("16 Section 4980H Safe Harbor and Other Relief (enter code, if applicable) May"), DisplayOrder(58), PrintOrder(0),
       ImportExportExampleData("Applicable Section 4980H Safe Harbor (enter code, if applicable)"),
-      SbaPrintColumnName("Safe Harbor Code May"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Safe Harbor Code May"), ForceUppercase, MaxLength(2)]
     string? Section_4980H_May_ { get; set; }
 
 
 
     [ImportExportColumnName("16 Section 4980H Safe Harbor and Other Relief (enter code, if applicable) June"), DisplayOrder(59), PrintOrder(0),
       ImportExportExampleData("Applicable Section 4980H Safe Harbor (enter code, if applicable)"),
-      SbaPrintColumnName("Safe Harbor Code Jun"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Safe Harbor Code Jun"), ForceUppercase, MaxLength(2)]
     string? Section_4980H_Jun_ { get; set; }
 
 
     [ImportExportColumnName("16 Section 4980H Safe Harbor and Other Relief (enter code, if applicable) July"), DisplayOrder(60), PrintOrder(0),
       ImportExportExampleData("Applicable Section 4980H Safe Harbor (enter code, if applicable)"),
-      SbaPrintColumnName("Safe Harbor Code Jul"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Safe Harbor Code Jul"), ForceUppercase, MaxLength(2)]
     string? Section_4980H_Jul_ { get; set; }
 
 
 
     [ImportExportColumnName("16 Section 4980H Safe Harbor and Other Relief (enter code, if applicable) Aug"), DisplayOrder(61), PrintOrder(0),
       ImportExportExampleData("Applicable Section 4980H Safe Harbor (enter code, if applicable)"),
-      SbaPrintColumnName("Safe Harbor Code Aug"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Safe Harbor Code Aug"), ForceUppercase, MaxLength(2)]
     string? Section_4980H_Aug_ { get; set; }
 
 
     [ImportExportColumnName("16 Section 4980H Safe Harbor and Other Relief (enter code, if applicable) Sept"), DisplayOrder(62), PrintOrder(0),
       ImportExportExampleData("Applicable Section 4980H Safe Harbor (enter code, if applicable)"),
-      SbaPrintColumnName("Safe Harbor Code Sep"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Safe Harbor Code Sep"), ForceUppercase, MaxLength(2)]
     string? Section_4980H_Sept_ { get; set; }
 
 
 
     [ImportExportColumnName("16 Section 4980H Safe Harbor and Other Relief (enter code, if applicable) Oct"), DisplayOrder(63), PrintOrder(0),
       ImportExportExampleData("Applicable Section 4980H Safe Harbor (enter code, if applicable)"),
-      SbaPrintColumnName("Safe Harbor Code Oct"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Safe Harbor Code Oct"), ForceUppercase, MaxLength(2)]
     string? Section_4980H_Oct_ { get; set; }
 
 
     [ImportExportColumnName("16 Section 4980H Safe Harbor and Other Relief (enter code, if applicable) Nov"), DisplayOrder(64), PrintOrder(0),
       ImportExportExampleData("Applicable Section 4980H Safe Harbor (enter code, if applicable)"),
-      SbaPrintColumnName("Safe Harbor Code Nov"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Safe Harbor Code Nov"), ForceUppercase, MaxLength(2)]
     string? Section_4980H_Nov_ { get; set; }
 
 
 
     [ImportExportColumnName("16 Section 4980H Safe Harbor and Other Relief (enter code, if applicable) Dec"), DisplayOrder(65), PrintOrder(0),
       ImportExportExampleData("Applicable Section 4980H Safe Harbor (enter code, if applicable)"),
-      SbaPrintColumnName("Safe Harbor Code Dec"), ForceUppercase, MaxLength(maxLen: 2)]
+      SbaPrintColumnName("Safe Harbor Code Dec"), ForceUppercase, MaxLength(2)]
     string? Section_4980H_Dec_ { get; set; }
 
 
@@ -582,34 +582,34 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [ImportExportColumnName("17 Zip Code All 12 Months"), DisplayOrder(66), PrintOrder(0),
       ImportExportExampleData("Employer's ZIP Code must only contain 5 or 9 numeric characters. If you are using a 9-digit code, you may include a hyphen after the 5th number."),
-      SbaPrintColumnName("Zip Code All12"), MaxLength(maxLen: 15)]
+      SbaPrintColumnName("Zip Code All12"), MaxLength(15)]
     string? ZIP_code_ { get; set; }
 
 
     [ImportExportColumnName("17 Zip Code Jan"), DisplayOrder(67), PrintOrder(0),
       ImportExportExampleData("Employer's ZIP Code must only contain 5 or 9 numeric characters. If you are using a 9-digit code, you may include a hyphen after the 5th number."),
-      SbaPrintColumnName("Zip Code Jan"), MaxLength(maxLen: 15)]
+      SbaPrintColumnName("Zip Code Jan"), MaxLength(15)]
     string? Zip_code_january_ { get; set; }
 
 
 
     [ImportExportColumnName("17 Zip Code Feb"), DisplayOrder(68), PrintOrder(0),
       ImportExportExampleData("Employer's ZIP Code must only contain 5 or 9 numeric characters. If you are using a 9-digit code, you may include a hyphen after the 5th number."),
-      SbaPrintColumnName("Zip Code Feb"), MaxLength(maxLen: 15)]
+      SbaPrintColumnName("Zip Code Feb"), MaxLength(15)]
     string? Zip_code_february_ { get; set; }
 
 
 
     [ImportExportColumnName("17 Zip Code Mar"), DisplayOrder(69), PrintOrder(0),
       ImportExportExampleData("Employer's ZIP Code must only contain 5 or 9 numeric characters. If you are using a 9-digit code, you may include a hyphen after the 5th number."),
-      SbaPrintColumnName("Zip Code Mar"), MaxLength(maxLen: 15)]
+      SbaPrintColumnName("Zip Code Mar"), MaxLength(15)]
     string? Zip_code_march_ { get; set; }
 
 
 
     [ImportExportColumnName("17 Zip Code Apr"), DisplayOrder(70), PrintOrder(0),
       ImportExportExampleData("Employer's ZIP Code must only contain 5 or 9 numeric characters. If you are using a 9-digit code, you may include a hyphen after the 5th number."),
-      SbaPrintColumnName("Zip Code Apr"), MaxLength(maxLen: 15)]
+      SbaPrintColumnName("Zip Code Apr"), MaxLength(15)]
     string? Zip_code_april_ { get; set; }
 
 
@@ -619,49 +619,49 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [ImportExportColumnName("17  Zip Code May"), DisplayOrder(71), PrintOrder(0),
       ImportExportExampleData("Employer's ZIP Code must only contain 5 or 9 numeric characters. If you are using a 9-digit code, you may include a hyphen after the 5th number."),
-      SbaPrintColumnName("Zip Code May"), MaxLength(maxLen: 15)]
+      SbaPrintColumnName("Zip Code May"), MaxLength(15)]
     string? Zip_code_may_ { get; set; }
 
 
     [ImportExportColumnName("17  Zip Code June"), DisplayOrder(72), PrintOrder(0),
       ImportExportExampleData("Employer's ZIP Code must only contain 5 or 9 numeric characters. If you are using a 9-digit code, you may include a hyphen after the 5th number."),
-      SbaPrintColumnName("Zip Code Jun"), MaxLength(maxLen: 15)]
+      SbaPrintColumnName("Zip Code Jun"), MaxLength(15)]
     string? Zip_code_june_ { get; set; }
 
 
     [ImportExportColumnName("17  Zip Code July"), DisplayOrder(73), PrintOrder(0),
       ImportExportExampleData("Employer's ZIP Code must only contain 5 or 9 numeric characters. If you are using a 9-digit code, you may include a hyphen after the 5th number."),
-      SbaPrintColumnName("Zip Code Jul"), MaxLength(maxLen: 15)]
+      SbaPrintColumnName("Zip Code Jul"), MaxLength(15)]
     string? Zip_code_july_ { get; set; }
 
 
     [ImportExportColumnName("17 Zip Code Aug"), DisplayOrder(74), PrintOrder(0),
       ImportExportExampleData("Employer's ZIP Code must only contain 5 or 9 numeric characters. If you are using a 9-digit code, you may include a hyphen after the 5th number."),
-      SbaPrintColumnName("Zip Code Aug"), MaxLength(maxLen: 15)]
+      SbaPrintColumnName("Zip Code Aug"), MaxLength(15)]
     string? Zip_code_aug_ { get; set; }
 
 
     [ImportExportColumnName("17 Zip Code Sept"), DisplayOrder(75), PrintOrder(0),
       ImportExportExampleData("Employer's ZIP Code must only contain 5 or 9 numeric characters. If you are using a 9-digit code, you may include a hyphen after the 5th number."),
-      SbaPrintColumnName("Zip Code Sep"), MaxLength(maxLen: 15)]
+      SbaPrintColumnName("Zip Code Sep"), MaxLength(15)]
     string? Zip_code_sept_ { get; set; }
 
 
     [ImportExportColumnName("17 Zip Code Oct"), DisplayOrder(76), PrintOrder(0),
       ImportExportExampleData("Employer's ZIP Code must only contain 5 or 9 numeric characters. If you are using a 9-digit code, you may include a hyphen after the 5th number."),
-      SbaPrintColumnName("Zip Code Oct"), MaxLength(maxLen: 15)]
+      SbaPrintColumnName("Zip Code Oct"), MaxLength(15)]
     string? Zip_code_oct_ { get; set; }
 
 
     [ImportExportColumnName("17 Zip Code Nov"), DisplayOrder(77), PrintOrder(0),
       ImportExportExampleData("Employer's ZIP Code must only contain 5 or 9 numeric characters. If you are using a 9-digit code, you may include a hyphen after the 5th number."),
-      SbaPrintColumnName("Zip Code Nov"), MaxLength(maxLen: 15)]
+      SbaPrintColumnName("Zip Code Nov"), MaxLength(15)]
     string? Zip_code_nov_ { get; set; }
 
 
     [ImportExportColumnName("17 Zip Code Dec"), DisplayOrder(78), PrintOrder(0),
       ImportExportExampleData("Employer's ZIP Code must only contain 5 or 9 numeric characters. If you are using a 9-digit code, you may include a hyphen after the 5th number."),
-      SbaPrintColumnName("Zip Code Dec"), MaxLength(maxLen: 15)]
+      SbaPrintColumnName("Zip Code Dec"), MaxLength(15)]
     string? Zip_code_dec_ { get; set; }
 
 
@@ -684,7 +684,7 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [ImportExportColumnName("18 First name of covered individual  1"), DisplayOrder(80), PrintOrder(0),
       ImportExportExampleData("Name may only contain A-Z, hyphens (-), and spaces. Only enter Covered Individual if Employer is Self-Insured and Employer Provided Self Insured has TRUE entered, otherwise leave blank."),
-      SbaPrintColumnName("C1-First Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C1-First Name"), MaxLength(40)]
     string? Covered_FirstName1_ { get; set; }
 
 
@@ -693,13 +693,13 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [ImportExportColumnName("18 Middle initial of covered individual  1"), DisplayOrder(81), PrintOrder(0),
       ImportExportExampleData("Middle Initial may only contain one A-Z character."),
-      SbaPrintColumnName("C1-Middle Initial"), MaxLength(maxLen: 1)]
+      SbaPrintColumnName("C1-Middle Initial"), MaxLength(1)]
     string? Covered_MiddleInitial1_ { get; set; }
 
 
     [ImportExportColumnName("18 Last name of covered individual  1"), DisplayOrder(82), PrintOrder(0),
       ImportExportExampleData("Covered individual's Last Name is an optional field and must contain 1 - 40 characters.  It may only contain A-Z, hyphens ( - ), and spaces."),
-      SbaPrintColumnName("C1-Last Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C1-Last Name"), MaxLength(40)]
     string? Covered_LastName1_ { get; set; }
 
 
@@ -709,7 +709,7 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [ImportExportColumnName("18 SSN of covered individual 1"), DisplayOrder(83), PrintOrder(0),
       ImportExportExampleData("Only enter Covered Individual SSN if employer is Self-Insured and Employer Provided Self Insured is TRUE. SSN must be 9 numeric digits and include hypen(s). Format as an SSN XXX-XX-XXXX."),
-      SbaPrintColumnName("C-TIN 1"), MaxLength(maxLen: 11)]
+      SbaPrintColumnName("C-TIN 1"), MaxLength(11)]
     string? Covered_SSN_TIN1_ { get; set; }
 
 
@@ -821,25 +821,25 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [ImportExportColumnName("19 First name of covered individual  2"), DisplayOrder(98), PrintOrder(0),
       ImportExportExampleData("Name may only contain A-Z, hyphens (-), and spaces. Only enter Covered Individual if Employer is Self-Insured and Employer Provided Self Insured has TRUE entered, otherwise leave blank."),
-      SbaPrintColumnName("C2-First Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C2-First Name"), MaxLength(40)]
     string? Covered_FirstName2_ { get; set; }
 
 
     [ImportExportColumnName("19 Middle initial of covered individual  2"), DisplayOrder(99), PrintOrder(0),
       ImportExportExampleData("Middle Initial may only contain one A-Z character."),
-      SbaPrintColumnName("C2-Middle Initial"), MaxLength(maxLen: 1)]
+      SbaPrintColumnName("C2-Middle Initial"), MaxLength(1)]
     string? Covered_MiddleInitial2_ { get; set; }
 
 
     [ImportExportColumnName("19 Last name of covered individual  2"), DisplayOrder(100), PrintOrder(0),
       ImportExportExampleData("Covered individual's Last Name is an optional field and must contain 1 - 40 characters.  It may only contain A-Z, hyphens ( - ), and spaces."),
-      SbaPrintColumnName("C2-Last Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C2-Last Name"), MaxLength(40)]
     string? Covered_LastName2_ { get; set; }
 
 
     [ImportExportColumnName("19 SSN of covered individual 2"), DisplayOrder(101), PrintOrder(0),
       ImportExportExampleData("Only enter Covered Individual SSN if employer is Self-Insured and Employer Provided Self Insured is TRUE. SSN must be 9 numeric digits and include hypen(s). Format as an SSN XXX-XX-XXXX."),
-      SbaPrintColumnName("C-TIN 2"), MaxLength(maxLen: 11)]
+      SbaPrintColumnName("C-TIN 2"), MaxLength(11)]
     string? Covered_SSN_TIN2_ { get; set; }
 
 
@@ -939,25 +939,25 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [ImportExportColumnName("20 First name of covered individual  3"), DisplayOrder(116), PrintOrder(0),
       ImportExportExampleData("Name may only contain A-Z, hyphens (-), and spaces. Only enter Covered Individual if Employer is Self-Insured and Employer Provided Self Insured has TRUE entered, otherwise leave blank."),
-      SbaPrintColumnName("C3-First Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C3-First Name"), MaxLength(40)]
     string? Covered_FirstName3_ { get; set; }
 
 
     [ImportExportColumnName("20 Middle initial of covered individual  3"), DisplayOrder(117), PrintOrder(0),
       ImportExportExampleData("Middle Initial may only contain one A-Z character."),
-      SbaPrintColumnName("C3-Middle Initial"), MaxLength(maxLen: 1)]
+      SbaPrintColumnName("C3-Middle Initial"), MaxLength(1)]
     string? Covered_MiddleInitial3_ { get; set; }
 
 
     [ImportExportColumnName("20 Last name of covered individual  3"), DisplayOrder(118), PrintOrder(0),
       ImportExportExampleData("Covered individual's Last Name is an optional field and must contain 1 - 40 characters.  It may only contain A-Z, hyphens ( - ), and spaces."),
-      SbaPrintColumnName("C3-Last Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C3-Last Name"), MaxLength(40)]
     string? Covered_LastName3_ { get; set; }
 
 
     [ImportExportColumnName("20 SSN of covered individual 3"), DisplayOrder(119), PrintOrder(0),
       ImportExportExampleData("Only enter Covered Individual SSN if employer is Self-Insured and Employer Provided Self Insured is TRUE. SSN must be 9 numeric digits and include hypen(s). Format as an SSN XXX-XX-XXXX.")
-      , SbaPrintColumnName("C-TIN 3"), MaxLength(maxLen: 11)]
+      , SbaPrintColumnName("C-TIN 3"), MaxLength(11)]
     string? Covered_SSN_TIN3_ { get; set; }
 
 
@@ -1058,25 +1058,25 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [ImportExportColumnName("21 First name of covered individual  4"), DisplayOrder(134), PrintOrder(0),
       ImportExportExampleData("Name may only contain A-Z, hyphens (-), and spaces. Only enter Covered Individual if Employer is Self-Insured and Employer Provided Self Insured has TRUE entered, otherwise leave blank."),
-      SbaPrintColumnName("C4-First Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C4-First Name"), MaxLength(40)]
     string? Covered_FirstName4_ { get; set; }
 
 
     [ImportExportColumnName("21 Middle initial of covered individual  4"), DisplayOrder(135), PrintOrder(0),
       ImportExportExampleData("Middle Initial may only contain one A-Z character."),
-      SbaPrintColumnName("C4-Middle Initial"), MaxLength(maxLen: 1)]
+      SbaPrintColumnName("C4-Middle Initial"), MaxLength(1)]
     string? Covered_MiddleInitial4_ { get; set; }
 
 
     [ImportExportColumnName("21 Last name of covered individual  4"), DisplayOrder(136), PrintOrder(0),
       ImportExportExampleData("Covered individual's Last Name is an optional field and must contain 1 - 40 characters.  It may only contain A-Z, hyphens ( - ), and spaces."),
-      SbaPrintColumnName("C4-Last Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C4-Last Name"), MaxLength(40)]
     string? Covered_LastName4_ { get; set; }
 
 
     [ImportExportColumnName("21 SSN of covered individual 4"), DisplayOrder(137), PrintOrder(0),
       ImportExportExampleData("Only enter Covered Individual SSN if employer is Self-Insured and Employer Provided Self Insured is TRUE. SSN must be 9 numeric digits and include hypen(s). Format as an SSN XXX-XX-XXXX."),
-      SbaPrintColumnName("C-TIN 4"), MaxLength(maxLen: 11)]
+      SbaPrintColumnName("C-TIN 4"), MaxLength(11)]
     string? Covered_SSN_TIN4_ { get; set; }
 
 
@@ -1176,25 +1176,25 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [ImportExportColumnName("22 First name of covered individual  5"), DisplayOrder(152), PrintOrder(0),
       ImportExportExampleData("Name may only contain A-Z, hyphens (-), and spaces. Only enter Covered Individual if Employer is Self-Insured and Employer Provided Self Insured has TRUE entered, otherwise leave blank."),
-      SbaPrintColumnName("C5-First Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C5-First Name"), MaxLength(40)]
     string? Covered_FirstName5_ { get; set; }
 
 
     [ImportExportColumnName("22 Middle initial of covered individual  5"), DisplayOrder(153), PrintOrder(0),
       ImportExportExampleData("Middle Initial may only contain one A-Z character."),
-      SbaPrintColumnName("C5-Middle Initial"), MaxLength(maxLen: 1)]
+      SbaPrintColumnName("C5-Middle Initial"), MaxLength(1)]
     string? Covered_MiddleInitial5_ { get; set; }
 
 
     [ImportExportColumnName("22 Last name of covered individual  5"), DisplayOrder(154), PrintOrder(0),
       ImportExportExampleData("Covered individual's Last Name is an optional field and must contain 1 - 40 characters.  It may only contain A-Z, hyphens ( - ), and spaces."),
-      SbaPrintColumnName("C5-Last Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C5-Last Name"), MaxLength(40)]
     string? Covered_LastName5_ { get; set; }
 
 
     [ImportExportColumnName("22 SSN of covered individual 5"), DisplayOrder(155), PrintOrder(0),
       ImportExportExampleData("Only enter Covered Individual SSN if employer is Self-Insured and Employer Provided Self Insured is TRUE. SSN must be 9 numeric digits and include hypen(s). Format as an SSN XXX-XX-XXXX."),
-      SbaPrintColumnName("C-TIN 5"), MaxLength(maxLen: 11)]
+      SbaPrintColumnName("C-TIN 5"), MaxLength(11)]
     string? Covered_SSN_TIN5_ { get; set; }
 
 
@@ -1297,25 +1297,25 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [ImportExportColumnName("23 First name of covered individual  6"), DisplayOrder(170), PrintOrder(0),
       ImportExportExampleData("Name may only contain A-Z, hyphens (-), and spaces. Only enter Covered Individual if Employer is Self-Insured and Employer Provided Self Insured has TRUE entered, otherwise leave blank."),
-      SbaPrintColumnName("C6-First Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C6-First Name"), MaxLength(40)]
     string? Covered_FirstName6_ { get; set; }
 
 
     [ImportExportColumnName("23 Middle initial of covered individual  6"), DisplayOrder(171), PrintOrder(0),
       ImportExportExampleData("Middle Initial may only contain one A-Z character."),
-      SbaPrintColumnName("C6-Middle Initial"), MaxLength(maxLen: 1)]
+      SbaPrintColumnName("C6-Middle Initial"), MaxLength(1)]
     string? Covered_MiddleInitial6_ { get; set; }
 
 
     [ImportExportColumnName("23 Last name of covered individual  6"), DisplayOrder(172), PrintOrder(0),
       ImportExportExampleData("Covered individual's Last Name is an optional field and must contain 1 - 40 characters.  It may only contain A-Z, hyphens ( - ), and spaces."),
-      SbaPrintColumnName("C6-Last Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C6-Last Name"), MaxLength(40)]
     string? Covered_LastName6_ { get; set; }
 
 
     [ImportExportColumnName("23 SSN of covered individual 6"), DisplayOrder(173), PrintOrder(0),
       ImportExportExampleData("Only enter Covered Individual SSN if employer is Self-Insured and Employer Provided Self Insured is TRUE. SSN must be 9 numeric digits and include hypen(s). Format as an SSN XXX-XX-XXXX."),
-      SbaPrintColumnName("C-TIN 6"), MaxLength(maxLen: 11)]
+      SbaPrintColumnName("C-TIN 6"), MaxLength(11)]
     string? Covered_SSN_TIN6_ { get; set; }
 
 
@@ -1416,25 +1416,25 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [ImportExportColumnName("24 First name of covered individual  7"), DisplayOrder(188), PrintOrder(0),
       ImportExportExampleData("Name may only contain A-Z, hyphens (-), and spaces. Only enter Covered Individual if Employer is Self-Insured and Employer Provided Self Insured has TRUE entered, otherwise leave blank."),
-      SbaPrintColumnName("C7-First Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C7-First Name"), MaxLength(40)]
     string? Covered_FirstName7_ { get; set; }
 
 
     [ImportExportColumnName("24 Middle initial of covered individual  7"), DisplayOrder(189), PrintOrder(0),
       ImportExportExampleData("Middle Initial may only contain one A-Z character."),
-      SbaPrintColumnName("C7-Middle Initial"), MaxLength(maxLen: 1)]
+      SbaPrintColumnName("C7-Middle Initial"), MaxLength(1)]
     string? Covered_MiddleInitial7_ { get; set; }
 
 
     [ImportExportColumnName("24 Last name of covered individual  7"), DisplayOrder(190), PrintOrder(0),
       ImportExportExampleData("Covered individual's Last Name is an optional field and must contain 1 - 40 characters.  It may only contain A-Z, hyphens ( - ), and spaces."),
-      SbaPrintColumnName("C7-Last Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C7-Last Name"), MaxLength(40)]
     string? Covered_LastName7_ { get; set; }
 
 
     [ImportExportColumnName("24 SSN of covered individual 7"), DisplayOrder(191), PrintOrder(0),
       ImportExportExampleData("Only enter Covered Individual SSN if employer is Self-Insured and Employer Provided Self Insured is TRUE. SSN must be 9 numeric digits and include hypen(s). Format as an SSN XXX-XX-XXXX."),
-      SbaPrintColumnName("C-TIN 7"), MaxLength(maxLen: 11)]
+      SbaPrintColumnName("C-TIN 7"), MaxLength(11)]
     string? Covered_SSN_TIN7_ { get; set; }
 
 
@@ -1534,25 +1534,25 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [ImportExportColumnName("25 First name of covered individual  8"), DisplayOrder(206), PrintOrder(0),
       ImportExportExampleData("Name may only contain A-Z, hyphens (-), and spaces. Only enter Covered Individual if Employer is Self-Insured and Employer Provided Self Insured has TRUE entered, otherwise leave blank."),
-      SbaPrintColumnName("C8-First Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C8-First Name"), MaxLength(40)]
     string? Covered_FirstName8_ { get; set; }
 
 
     [ImportExportColumnName("25 Middle initial of covered individual  8"), DisplayOrder(207), PrintOrder(0),
       ImportExportExampleData("Middle Initial may only contain one A-Z character."),
-      SbaPrintColumnName("C8-Middle Initial"), MaxLength(maxLen: 1)]
+      SbaPrintColumnName("C8-Middle Initial"), MaxLength(1)]
     string? Covered_MiddleInitial8_ { get; set; }
 
 
     [ImportExportColumnName("25 Last name of covered individual  8"), DisplayOrder(208), PrintOrder(0),
       ImportExportExampleData("Covered individual's Last Name is an optional field and must contain 1 - 40 characters.  It may only contain A-Z, hyphens ( - ), and spaces."),
-      SbaPrintColumnName("C8-Last Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C8-Last Name"), MaxLength(40)]
     string? Covered_LastName8_ { get; set; }
 
 
     [ImportExportColumnName("25 SSN of covered individual 8"), DisplayOrder(209), PrintOrder(0),
       ImportExportExampleData("Only enter Covered Individual SSN if employer is Self-Insured and Employer Provided Self Insured is TRUE. SSN must be 9 numeric digits and include hypen(s). Format as an SSN XXX-XX-XXXX."),
-      SbaPrintColumnName("C-TIN 8"), MaxLength(maxLen: 11)]
+      SbaPrintColumnName("C-TIN 8"), MaxLength(11)]
     string? Covered_SSN_TIN8_ { get; set; }
 
 
@@ -1652,25 +1652,25 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [ImportExportColumnName("26 First name of covered individual  9"), DisplayOrder(224), PrintOrder(0),
       ImportExportExampleData("Name may only contain A-Z, hyphens (-), and spaces. Only enter Covered Individual if Employer is Self-Insured and Employer Provided Self Insured has TRUE entered, otherwise leave blank."),
-      SbaPrintColumnName("C9-First Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C9-First Name"), MaxLength(40)]
     string? Covered_FirstName9_ { get; set; }
 
 
     [ImportExportColumnName("26 Middle initial of covered individual  9"), DisplayOrder(225), PrintOrder(0),
       ImportExportExampleData("Middle Initial may only contain one A-Z character."),
-      SbaPrintColumnName("C9-Middle Initial"), MaxLength(maxLen: 1)]
+      SbaPrintColumnName("C9-Middle Initial"), MaxLength(1)]
     string? Covered_MiddleInitial9_ { get; set; }
 
 
     [ImportExportColumnName("26 Last name of covered individual  9"), DisplayOrder(226), PrintOrder(0),
       ImportExportExampleData("Covered individual's Last Name is an optional field and must contain 1 - 40 characters.  It may only contain A-Z, hyphens ( - ), and spaces."),
-      SbaPrintColumnName("C9-Last Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C9-Last Name"), MaxLength(40)]
     string? Covered_LastName9_ { get; set; }
 
 
     [ImportExportColumnName("26 SSN of covered individual 9"), DisplayOrder(227), PrintOrder(0),
       ImportExportExampleData("Only enter Covered Individual SSN if employer is Self-Insured and Employer Provided Self Insured is TRUE. SSN must be 9 numeric digits and include hypen(s). Format as an SSN XXX-XX-XXXX."),
-      SbaPrintColumnName("C-TIN 9"), MaxLength(maxLen: 11)]
+      SbaPrintColumnName("C-TIN 9"), MaxLength(11)]
     string? Covered_SSN_TIN9_ { get; set; }
 
 
@@ -1771,25 +1771,25 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [ImportExportColumnName("27 First name of covered individual  10"), DisplayOrder(242), PrintOrder(0),
       ImportExportExampleData("Name may only contain A-Z, hyphens (-), and spaces. Only enter Covered Individual if Employer is Self-Insured and Employer Provided Self Insured has TRUE entered, otherwise leave blank."),
-      SbaPrintColumnName("C10-First Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C10-First Name"), MaxLength(40)]
     string? Covered_FirstName10_ { get; set; }
 
 
     [ImportExportColumnName("27 Middle initial of covered individual  10"), DisplayOrder(243), PrintOrder(0),
       ImportExportExampleData("Middle Initial may only contain one A-Z character."),
-      SbaPrintColumnName("C10-Middle Initial"), MaxLength(maxLen: 1)]
+      SbaPrintColumnName("C10-Middle Initial"), MaxLength(1)]
     string? Covered_MiddleInitial10_ { get; set; }
 
 
     [ImportExportColumnName("27 Last name of covered individual  10"), DisplayOrder(244), PrintOrder(0),
       ImportExportExampleData("Covered individual's Last Name is an optional field and must contain 1 - 40 characters.  It may only contain A-Z, hyphens ( - ), and spaces."),
-      SbaPrintColumnName("C10-Last Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C10-Last Name"), MaxLength(40)]
     string? Covered_LastName10_ { get; set; }
 
 
     [ImportExportColumnName("27 SSN of covered individual 10"), DisplayOrder(245), PrintOrder(0),
       ImportExportExampleData("Only enter Covered Individual SSN if employer is Self-Insured and Employer Provided Self Insured is TRUE. SSN must be 9 numeric digits and include hypen(s). Format as an SSN XXX-XX-XXXX."),
-      SbaPrintColumnName("C-TIN 10"), MaxLength(maxLen: 11)]
+      SbaPrintColumnName("C-TIN 10"), MaxLength(11)]
     string? Covered_SSN_TIN10_ { get; set; }
 
 
@@ -1889,26 +1889,26 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [ImportExportColumnName("28 First name of covered individual  11"), DisplayOrder(260), PrintOrder(0),
       ImportExportExampleData("Name may only contain A-Z, hyphens (-), and spaces. Only enter Covered Individual if Employer is Self-Insured and Employer Provided Self Insured has TRUE entered, otherwise leave blank."),
-      SbaPrintColumnName("C11-First Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C11-First Name"), MaxLength(40)]
     string? Covered_FirstName11_ { get; set; }
 
 
     [ImportExportColumnName("28 Middle initial of covered individual  11"), DisplayOrder(261), PrintOrder(0),
       ImportExportExampleData("Middle Initial may only contain one A-Z character."),
-      SbaPrintColumnName("C11-Middle Initial"), MaxLength(maxLen: 1)]
+      SbaPrintColumnName("C11-Middle Initial"), MaxLength(1)]
     string? Covered_MiddleInitial11_ { get; set; }
 
 
     [ImportExportColumnName("28 Last name of covered individual  11"), DisplayOrder(262), PrintOrder(0),
       ImportExportExampleData("Covered individual's Last Name is an optional field and must contain 1 - 40 characters.  It may only contain A-Z, hyphens ( - ), and spaces."),
-      SbaPrintColumnName("C11-Last Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C11-Last Name"), MaxLength(40)]
     string? Covered_LastName11_ { get; set; }
 
 
 
     [ImportExportColumnName("28 SSN of covered individual 11"), DisplayOrder(263), PrintOrder(0),
       ImportExportExampleData("Only enter Covered Individual SSN if employer is Self-Insured and Employer Provided Self Insured is TRUE. SSN must be 9 numeric digits and include hypen(s). Format as an SSN XXX-XX-XXXX."),
-      SbaPrintColumnName("C-TIN 11"), MaxLength(maxLen: 11)]
+      SbaPrintColumnName("C-TIN 11"), MaxLength(11)]
     string? Covered_SSN_TIN11_ { get; set; }
 
 
@@ -2008,25 +2008,25 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [ImportExportColumnName("29 First name of covered individual  12"), DisplayOrder(278), PrintOrder(0),
       ImportExportExampleData("Name may only contain A-Z, hyphens (-), and spaces. Only enter Covered Individual if Employer is Self-Insured and Employer Provided Self Insured has TRUE entered, otherwise leave blank."),
-      SbaPrintColumnName("C12-First Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C12-First Name"), MaxLength(40)]
     string? Covered_FirstName12_ { get; set; }
 
 
     [ImportExportColumnName("29 Middle initial of covered individual  12"), DisplayOrder(279), PrintOrder(0),
       ImportExportExampleData("Middle Initial may only contain one A-Z character."),
-      SbaPrintColumnName("C12-Middle Initial"), MaxLength(maxLen: 1)]
+      SbaPrintColumnName("C12-Middle Initial"), MaxLength(1)]
     string? Covered_MiddleInitial12_ { get; set; }
 
 
     [ImportExportColumnName("29 Last name of covered individual  12"), DisplayOrder(280), PrintOrder(0),
       ImportExportExampleData("Covered individual's Last Name is an optional field and must contain 1 - 40 characters.  It may only contain A-Z, hyphens ( - ), and spaces."),
-      SbaPrintColumnName("C12-Last Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C12-Last Name"), MaxLength(40)]
     string? Covered_LastName12_ { get; set; }
 
 
     [ImportExportColumnName("29 SSN of covered individual 12"), DisplayOrder(281), PrintOrder(0),
       ImportExportExampleData("Only enter Covered Individual SSN if employer is Self-Insured and Employer Provided Self Insured is TRUE. SSN must be 9 numeric digits and include hypen(s). Format as an SSN XXX-XX-XXXX."),
-      SbaPrintColumnName("C-TIN 12"), MaxLength(maxLen: 11)]
+      SbaPrintColumnName("C-TIN 12"), MaxLength(11)]
     string? Covered_SSN_TIN12_ { get; set; }
 
 
@@ -2130,25 +2130,25 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [ImportExportColumnName("30 First name of covered individual  13"), DisplayOrder(296), PrintOrder(0),
       ImportExportExampleData("Name may only contain A-Z, hyphens (-), and spaces. Only enter Covered Individual if Employer is Self-Insured and Employer Provided Self Insured has TRUE entered, otherwise leave blank."),
-      SbaPrintColumnName("C13-First Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C13-First Name"), MaxLength(40)]
     string? Covered_FirstName13_ { get; set; }
 
 
     [ImportExportColumnName("30 Middle initial of covered individual  13"), DisplayOrder(297), PrintOrder(0),
       ImportExportExampleData("Middle Initial may only contain one A-Z character."),
-      SbaPrintColumnName("C13-Middle Initial"), MaxLength(maxLen: 1)]
+      SbaPrintColumnName("C13-Middle Initial"), MaxLength(1)]
     string? Covered_MiddleInitial13_ { get; set; }
 
 
     [ImportExportColumnName("30 Last name of covered individual  13"), DisplayOrder(298), PrintOrder(0),
       ImportExportExampleData("Covered individual's Last Name is an optional field and must contain 1 - 40 characters.  It may only contain A-Z, hyphens ( - ), and spaces."),
-      SbaPrintColumnName("C13-Last Name"), MaxLength(maxLen: 40)]
+      SbaPrintColumnName("C13-Last Name"), MaxLength(40)]
     string? Covered_LastName13_ { get; set; }
 
 
     [ImportExportColumnName("30 SSN of covered individual 13"), DisplayOrder(299), PrintOrder(0),
       ImportExportExampleData("Only enter Covered Individual SSN if employer is Self-Insured and Employer Provided Self Insured is TRUE. SSN must be 9 numeric digits and include hypen(s). Format as an SSN XXX-XX-XXXX."),
-      SbaPrintColumnName("C-TIN 13"), MaxLength(maxLen: 11)]
+      SbaPrintColumnName("C-TIN 13"), MaxLength(11)]
     string? Covered_SSN_TIN13_ { get; set; }
 
 
@@ -2268,7 +2268,7 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [DisplayOrder(316), PrintOrder(0),
       ImportExportExampleData(""), ImportExportColumnName("Ale City State Country Zip"), Required,
-      MaxLength(maxLen: 60)]
+      MaxLength(60)]
     public string ALE_city_state_country_zip_ { get => $"{ALE_City_Town_} {ALE_State_province_} {ALE_Country_} {ALE_ZIP_Foreign_}"; }
 
     /// <summary>
@@ -2277,7 +2277,7 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [DisplayOrder(317), PrintOrder(0),
       ImportExportExampleData(""), ImportExportColumnName("Employee First Middle Last"), Required,
-      MaxLength(maxLen: 60)]
+      MaxLength(60)]
     public string Employee_First_Middle_Last_ { get => $"{Employee_First_name_} {Employee_Middle_name_} {Employee_Last_suffix_}"; }
 
     /// <summary>
@@ -2286,7 +2286,7 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [DisplayOrder(318), PrintOrder(0),
       ImportExportExampleData(""), ImportExportColumnName("Employee Combined Address"), Required,
-      MaxLength(maxLen: 250)]
+      MaxLength(250)]
     public string Employee_combined_address_ { get => $"{Employee_Street_Addresses} {Emploee_Street_Address2}".Trim(); }
 
     /// <summary>
@@ -2295,7 +2295,7 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [DisplayOrder(319), PrintOrder(0),
       ImportExportExampleData(""), ImportExportColumnName("Employer Combined Address"), Required,
-      MaxLength(maxLen: 250)]
+      MaxLength(250)]
     public string Employer_combined_address_ { get => $"{ALE_Street_Addresses} {Employers_address_2}".Trim(); }
 
     /// <summary>
@@ -2305,7 +2305,7 @@ namespace DorbeVo.Forms2026
     /// </summary>
     [DisplayOrder(320), PrintOrder(0),
       ImportExportExampleData(""), ImportExportColumnName("Employee City State Country Zip"), Required,
-      MaxLength(maxLen: 60)]
+      MaxLength(60)]
     public string Employee_city_state_country_zip_ {  get => $"{Employee_City_town_} {Employee_State_Province_} {Employee_Country_} {Employee_ZIP_Foreign_Code_}".Trim(); }
 
 

@@ -1,8 +1,7 @@
 // Finds a 2026 form by its FormType, lists its import/export columns in display order and, given
 // a print title, the template file that PrintFormSelect holds for it; all through the attributes.
 using System;
-using MaxLengthAttribute = System.ComponentModel.DataAnnotations.MaxLengthAttribute;
-using RequiredAttribute = System.ComponentModel.DataAnnotations.RequiredAttribute;
+using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Reflection;
 using DorbeVo;
