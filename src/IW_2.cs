@@ -11,7 +11,7 @@ namespace DorbeVo.Forms2026
     /// below.
     /// </summary>
     [DataInterface]
-    [FormYear((short)2026)]
+    [FormYear(2026)]
     [FormType("W-2")]
     [ImportExportTitle("W-2")]
     [DisplayOrder(2)]

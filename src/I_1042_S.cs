@@ -14,10 +14,10 @@ namespace DorbeVo.Forms2026
     /// value must stay unique within this form.
     /// </summary>
     [DataInterface()]
-    [FormYear((short)2026)]
+    [FormYear(2026)]
     [FormType("1042-S")]
     [ImportExportTitle("1042-S")]
-    [DisplayOrder((uint)16)]
+    [DisplayOrder(16)]
     public interface I_1042_S: DorbeVo.IId
     {
         /// <summary>
@@ -28,8 +28,8 @@ namespace DorbeVo.Forms2026
         public List<string> StateFilingList();
 
         [ImportExportColumnName("1 Income code")]
-        [DisplayOrder((uint) 0)]
-        [PrintOrder((uint) 55)]
+        [DisplayOrder(0)]
+        [PrintOrder(55)]
         [ImportExportExampleData("Income code is required and must be 2 numeric digits.   Acceptable Income Codes are listed on the 1042-S Income Codes Tab.")]
         [SbaPrintColumnName("Box 1 Code")]
         [Required()]
@@ -42,8 +42,8 @@ namespace DorbeVo.Forms2026
         /// that carry a print-layout name.
         /// </summary>
         [ImportExportColumnName("Recipient City State Country")]
-        [DisplayOrder((uint)2)]
-        [PrintOrder((uint)0)]
+        [DisplayOrder(2)]
+        [PrintOrder(0)]
         [ImportExportExampleData("")]
         [MaxLength(250)]
         public string RECIPIENT_city_state_country { get; }
@@ -53,16 +53,16 @@ namespace DorbeVo.Forms2026
         /// that blank, not the type.
         /// </summary>
         [ImportExportColumnName("2 Gross income")]
-        [DisplayOrder((uint) 4)]
-        [PrintOrder((uint) 54)]
+        [DisplayOrder(4)]
+        [PrintOrder(54)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 2 Amt")]
         [Required()]
         public Decimal? Gross_income_ { get; set; }
 
         [ImportExportColumnName("3 Chapter indicator")]
-        [DisplayOrder((uint) 5)]
-        [PrintOrder((uint) 93)]
+        [DisplayOrder(5)]
+        [PrintOrder(93)]
         [ImportExportExampleData("Must enter either 3 or 4  to indicate the chapter with respect to which the Form 1042-S is being filed.")]
         [SbaPrintColumnName("Box 3 Code")]
         [Required()]
@@ -70,8 +70,8 @@ namespace DorbeVo.Forms2026
         public string Chapter_indicator_ { get; set; }
 
         [ImportExportColumnName("3a Exemption code")]
-        [DisplayOrder((uint) 6)]
-        [PrintOrder((uint) 49)]
+        [DisplayOrder(6)]
+        [PrintOrder(49)]
         [ImportExportExampleData("Chapter 3 Exemption code is required when reporting under Chapter 3 and must be 2 numeric digits. Acceptable Codes are listed on the \"Form Codes\" tab.")]
         [SbaPrintColumnName("Box 3a Code")]
         [MaxLength(2)]
@@ -83,8 +83,8 @@ namespace DorbeVo.Forms2026
         /// pattern.
         /// </summary>
         [ImportExportColumnName("3b Tax rate")]
-        [DisplayOrder((uint) 7)]
-        [PrintOrder((uint) 53)]
+        [DisplayOrder(7)]
+        [PrintOrder(53)]
         [ImportExportExampleData("Chapter 3 Tax Rate is required if reporting under Chapter 3. Select from the following: 00.00, 02.00, 04.00, 04.90, 04.95, 05.00, 07.00, 08.00, 10.00, 12.00, 12.50, 14.00, 15.00, 17.50, 20.00, 21.00, 24.00, 25.00, 27.50, 28.00, 30.00, 37.00")]
         [SbaPrintColumnName("Box 3b Rate")]
         [Required()]
@@ -92,8 +92,8 @@ namespace DorbeVo.Forms2026
         public string _3b_Tax_rate_ { get; set; }
 
         [ImportExportColumnName("4a Exemption code")]
-        [DisplayOrder((uint) 8)]
-        [PrintOrder((uint) 48)]
+        [DisplayOrder(8)]
+        [PrintOrder(48)]
         [ImportExportExampleData("Chapter 4 Exemption code is required when reporting under Chapter 3 or Chapter 4 and must be 2 numeric digits. Acceptable Codes are listed on the \"Form Codes\" tab.")]
         [SbaPrintColumnName("Box 4a Code")]
         [Required()]
@@ -105,8 +105,8 @@ namespace DorbeVo.Forms2026
         /// offered.
         /// </summary>
         [ImportExportColumnName("4b Tax rate")]
-        [DisplayOrder((uint) 9)]
-        [PrintOrder((uint) 52)]
+        [DisplayOrder(9)]
+        [PrintOrder(52)]
         [ImportExportExampleData("Chapter 4 Tax Rate is required if reporting under Chapter 3 or Chapter 4. Select from the following options: 00.00, 30.00")]
         [SbaPrintColumnName("Box 4b Rate")]
         [Required()]
@@ -114,15 +114,15 @@ namespace DorbeVo.Forms2026
         public string _4b_Tax_rate_ { get; set; }
 
         [ImportExportColumnName("5 Withholding allowance")]
-        [DisplayOrder((uint) 10)]
-        [PrintOrder((uint) 92)]
+        [DisplayOrder(10)]
+        [PrintOrder(92)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12.   Used with Income Codes 15, 16, 17, 18, 19, 42 or 43 only.")]
         [SbaPrintColumnName("Box 5 amt")]
         public Decimal? Withholding_allowance_ { get; set; }
 
         [ImportExportColumnName("6 Net income")]
-        [DisplayOrder((uint) 11)]
-        [PrintOrder((uint) 91)]
+        [DisplayOrder(11)]
+        [PrintOrder(91)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 6 Amt")]
         public Decimal? Net_income_ { get; set; }
@@ -131,8 +131,8 @@ namespace DorbeVo.Forms2026
         /// Nullable, like the other amounts. Required makes a blank value fail validation.
         /// </summary>
         [ImportExportColumnName("7a Federal tax withheld")]
-        [DisplayOrder((uint) 12)]
-        [PrintOrder((uint) 90)]
+        [DisplayOrder(12)]
+        [PrintOrder(90)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 7a Amt")]
         [Required()]
@@ -143,8 +143,8 @@ namespace DorbeVo.Forms2026
         /// constraint this declaration itself enforces.
         /// </summary>
         [ImportExportColumnName("Federal tax withheld indicator")]
-        [DisplayOrder((uint) 13)]
-        [PrintOrder((uint) 11)]
+        [DisplayOrder(13)]
+        [PrintOrder(11)]
         [ImportExportExampleData("Federal tax withheld indicator The following are the eligible values for this field: Correctly reported, Over withheld or Under withheld")]
         [Required()]
         [MaxLength(40)]
@@ -155,8 +155,8 @@ namespace DorbeVo.Forms2026
         /// should treat null as false.
         /// </summary>
         [ImportExportColumnName("7b Check if federal tax withheld was not deposited with the IRS because escrow procedures were applied (see instructions) ")]
-        [DisplayOrder((uint) 14)]
-        [PrintOrder((uint) 26)]
+        [DisplayOrder(14)]
+        [PrintOrder(26)]
         [ImportExportExampleData("This field must say TRUE if federal tax withheld was not deposited with the IRS because escrow procedures were applied.   If not, enter FALSE or leave this field blank.   Blank = FALSE.")]
         [SbaPrintColumnName("Box 7b Not Deposited CB")]
         public Boolean? Not_deposited_ { get; set; }
@@ -165,8 +165,8 @@ namespace DorbeVo.Forms2026
         /// Null is meant as FALSE, as with box 7b.
         /// </summary>
         [ImportExportColumnName("7c Check if withholding occurred in subsequent year with respect to a partnership interest ")]
-        [DisplayOrder((uint) 15)]
-        [PrintOrder((uint) 25)]
+        [DisplayOrder(15)]
+        [PrintOrder(25)]
         [ImportExportExampleData("This field must say TRUE if withholding occurred in subsequent year with respect to a partnership interest.   If not, enter FALSE or leave this field blank.   Blank = FALSE.")]
         [SbaPrintColumnName("Box 7c Subseq Year CB")]
         public Boolean? occurred_subsequent_year { get; set; }
@@ -175,8 +175,8 @@ namespace DorbeVo.Forms2026
         /// Null is meant as FALSE, as with box 7b.
         /// </summary>
         [ImportExportColumnName("7d Check if you are a qualified intermediary, withholding foreign partnership, or withholding foreign trust revising its reporting on Form 1042-S to report to a specific recipient")]
-        [DisplayOrder((uint) 16)]
-        [PrintOrder((uint) 24)]
+        [DisplayOrder(16)]
+        [PrintOrder(24)]
         [ImportExportExampleData("This field must say TRUE if  if you are a qualified intermediary, withholding foreign partnership, or withholding foreign trust revising its reporting on Form 1042-S to report to a specific recipient. If not, enter FALSE or leave this field blank.   Blank = FALSE.")]
         [SbaPrintColumnName("Box 7d Revising CB")]
         public Boolean? qualified_intermediary { get; set; }
@@ -186,16 +186,16 @@ namespace DorbeVo.Forms2026
         /// withheld by other agents, 0 has to be entered explicitly.
         /// </summary>
         [ImportExportColumnName("8 Tax withheld by other agents")]
-        [DisplayOrder((uint) 17)]
-        [PrintOrder((uint) 89)]
+        [DisplayOrder(17)]
+        [PrintOrder(89)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 8 Withheld Amt")]
         [Required()]
         public Decimal? Tax_withheld_other_agents_ { get; set; }
 
         [ImportExportColumnName("9 Overwithheld tax repaid to recipient pursuant to adjustment procedures (see instructions)")]
-        [DisplayOrder((uint) 18)]
-        [PrintOrder((uint) 88)]
+        [DisplayOrder(18)]
+        [PrintOrder(88)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 9 Assumed Amt")]
         public Decimal? Overwitheld_tax_repaid_ { get; set; }
@@ -206,15 +206,15 @@ namespace DorbeVo.Forms2026
         /// = 125.00. A change to any of those three boxes does not update this value on its own.
         /// </summary>
         [ImportExportColumnName("10 Total withholding credit (combine boxes 7a, 8, and 9)")]
-        [DisplayOrder((uint) 19)]
-        [PrintOrder((uint) 56)]
+        [DisplayOrder(19)]
+        [PrintOrder(56)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 10 Credit Amt")]
         public Decimal? Total_witholding_credit_ { get; set; }
 
         [ImportExportColumnName("11 Tax paid by withholding agent (amounts not withheld) (see instructions)")]
-        [DisplayOrder((uint) 20)]
-        [PrintOrder((uint) 87)]
+        [DisplayOrder(20)]
+        [PrintOrder(87)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 11 Repaid Amt")]
         public Decimal? Tax_paid_withholding_agent_ { get; set; }
@@ -223,8 +223,8 @@ namespace DorbeVo.Forms2026
         /// Null is meant as FALSE. This flag has no print-layout column of its own.
         /// </summary>
         [ImportExportColumnName("Check the box before if this is QI-EIN, WP-EIN, or WT-EIN that has entered into a withholding agreement with the IRS")]
-        [DisplayOrder((uint) 21)]
-        [PrintOrder((uint) 14)]
+        [DisplayOrder(21)]
+        [PrintOrder(14)]
         [ImportExportExampleData("This field must say TRUE if this is a QI-EIN, WP-EIN, or WT-EIN that has entered into a withholding agreement with the IRS. If not, enter FALSE or leave this field blank. Blank = FALSE.")]
         public Boolean? EIN_entered_into_withholding_agreement { get; set; }
 
@@ -233,8 +233,8 @@ namespace DorbeVo.Forms2026
         /// limit of 40, so the digit range is not checked by this declaration.
         /// </summary>
         [ImportExportColumnName("Recipient's federal identification number type")]
-        [DisplayOrder((uint) 22)]
-        [PrintOrder((uint) 12)]
+        [DisplayOrder(22)]
+        [PrintOrder(12)]
         [ImportExportExampleData("Recipient's Federal Identification Number Type. Enter a single numeric digit: “0” for No TIN required, “1” for SSN/TIN, “2” for EIN, “3” for QI-EIN, WP-EIN or WT-EIN or “4” for TIN required but not provided.")]
         [Required()]
         [MaxLength(40)]
@@ -247,8 +247,8 @@ namespace DorbeVo.Forms2026
         /// </summary>
         [IPayer("TinNumber")]
         [ImportExportColumnName("12a Withholding agent's EIN")]
-        [DisplayOrder((uint) 23)]
-        [PrintOrder((uint) 58)]
+        [DisplayOrder(23)]
+        [PrintOrder(58)]
         [ImportExportExampleData("Withholding agent's employer identification no. must be 9 numeric digits as   EIN XX-XXXXXXX.")]
         [SbaPrintColumnName("Box 12a EIN")]
         [Required()]
@@ -260,16 +260,16 @@ namespace DorbeVo.Forms2026
         /// enforce a single digit.
         /// </summary>
         [ImportExportColumnName("12a Withholding agent's EIN Indicator")]
-        [DisplayOrder((uint) 24)]
-        [PrintOrder((uint) 13)]
+        [DisplayOrder(24)]
+        [PrintOrder(13)]
         [ImportExportExampleData("Withholding Agent's EIN Indicator.   Enter a single numeric digit: “0” for EIN, “1” for QI-EIN, WP-EIN or WT-EIN, or “2” for NQI-EIN.")]
         [Required()]
         [MaxLength(255)]
         public string Withholding_Agents_EIN_Indicator { get; set; }
 
         [ImportExportColumnName("12b Chapter 3 status code")]
-        [DisplayOrder((uint) 25)]
-        [PrintOrder((uint) 29)]
+        [DisplayOrder(25)]
+        [PrintOrder(29)]
         [ImportExportExampleData("Status code must be 2 numeric digits. Acceptable Codes are listed on the \"Form Codes\" tab.")]
         [SbaPrintColumnName("Box 12b 3 Stat Code")]
         [Required()]
@@ -277,8 +277,8 @@ namespace DorbeVo.Forms2026
         public string _12b_Ch3_status_code_ { get; set; }
 
         [ImportExportColumnName("12c Chapter 4 status code")]
-        [DisplayOrder((uint) 26)]
-        [PrintOrder((uint) 36)]
+        [DisplayOrder(26)]
+        [PrintOrder(36)]
         [ImportExportExampleData("Status code must be 2 numeric digits. Acceptable Codes are listed on the \"Form Codes\" tab.")]
         [SbaPrintColumnName("Box 12c 4 Stat Code")]
         [Required()]
@@ -287,8 +287,8 @@ namespace DorbeVo.Forms2026
 
         [IPayer("Name")]
         [ImportExportColumnName("12d Withholding agent's name 1")]
-        [DisplayOrder((uint) 27)]
-        [PrintOrder((uint) 31)]
+        [DisplayOrder(27)]
+        [PrintOrder(31)]
         [ImportExportExampleData("Required. Withholding agent’s name must be between 1 and 40 characters. Enter the Withholding Agent’s Name as established when filing for the EIN.")]
         [SbaPrintColumnName("P-Name 1 - Box 12d Agent Name")]
         [Required()]
@@ -299,24 +299,24 @@ namespace DorbeVo.Forms2026
         /// Optional, as the guidance describes this line as supplementary name information.
         /// </summary>
         [ImportExportColumnName("12d Withholding agent's name 2")]
-        [DisplayOrder((uint) 28)]
-        [PrintOrder((uint) 15)]
+        [DisplayOrder(28)]
+        [PrintOrder(15)]
         [ImportExportExampleData("Withholding agent’s name must contain between 1 and 40 characters.   Enter supplementary withholding agent’s name information. Use this line for additional names (for example, partners or joint owners), trade names, stage names, aliases, or titles. Also, use this line for “in care of,' “Attn:” or “via”.")]
         [SbaPrintColumnName("P-Name 2 - Box 12d Agent Name")]
         [MaxLength(40)]
         public string Withholding_agents_name2_ { get; set; }
 
         [ImportExportColumnName("Title/Department")]
-        [DisplayOrder((uint) 29)]
-        [PrintOrder((uint) 23)]
+        [DisplayOrder(29)]
+        [PrintOrder(23)]
         [ImportExportExampleData("Title/Department must contain between 1 and 40 characters.")]
         [Required()]
         [MaxLength(40)]
         public string TitleDepartment { get; set; }
 
         [ImportExportColumnName("12d Withholding agent's contact name")]
-        [DisplayOrder((uint) 30)]
-        [PrintOrder((uint) 22)]
+        [DisplayOrder(30)]
+        [PrintOrder(22)]
         [ImportExportExampleData("Withholding agent’s contact name must contain between 1 and 45 characters.   Required. Enter the name of the person to contact if any questions should arise with this filing.")]
         [Required()]
         [MaxLength(45)]
@@ -327,8 +327,8 @@ namespace DorbeVo.Forms2026
         /// which allow 25.
         /// </summary>
         [ImportExportColumnName("Contact number")]
-        [DisplayOrder((uint) 31)]
-        [PrintOrder((uint) 21)]
+        [DisplayOrder(31)]
+        [PrintOrder(21)]
         [ImportExportExampleData("Contact number must contain 10 characters.")]
         [Required()]
         [MaxLength(10)]
@@ -339,23 +339,23 @@ namespace DorbeVo.Forms2026
         /// periods.
         /// </summary>
         [ImportExportColumnName("12e Withholding agent's Global Intermediary Identification Number (GIIN)")]
-        [DisplayOrder((uint) 32)]
-        [PrintOrder((uint) 86)]
+        [DisplayOrder(32)]
+        [PrintOrder(86)]
         [ImportExportExampleData("Withholding Agent's GIIN must be 16 alphanumeric digits plus periods formatted as XXXXXX.XXXXX.XX.XXX   Characters 14 & 15 MUST be alpha upper case only (LE, SL, ME, BR, SP, SF, SD, SS or SB).")]
         [SbaPrintColumnName("Box 12e W Agent GIIN")]
         [MaxLength(19)]
         public string Withhodling_agents_GIIN_ { get; set; }
 
         [ImportExportColumnName("12f Country code")]
-        [DisplayOrder((uint) 33)]
-        [PrintOrder((uint) 66)]
+        [DisplayOrder(33)]
+        [PrintOrder(66)]
         [ImportExportExampleData("Country must contain only 2 alpha characters for a valid Country.   Reference the Country Codes Tab for valid country codes.")]
         [SbaPrintColumnName("P-Cntry - Box 12f Country Code")]
         public string Country_code_ { get; set; }
 
         [ImportExportColumnName("12g FTIN, if any")]
-        [DisplayOrder((uint) 34)]
-        [PrintOrder((uint) 67)]
+        [DisplayOrder(34)]
+        [PrintOrder(67)]
         [ImportExportExampleData("Recipient's Foreign Tax Identification Number must be a maximum of 22 alpha numeric characters.   Allowable characters are blank, ampersand (&), hyphen (-), comma (,), apostrophe ('), forward slash (/), hashtag (#) and period (.).")]
         [SbaPrintColumnName("Box 12g W Agent Foreign ID")]
         [MaxLength(22)]
@@ -363,8 +363,8 @@ namespace DorbeVo.Forms2026
 
         [IPayer("StreetAddress")]
         [ImportExportColumnName("12h Address (number and street)")]
-        [DisplayOrder((uint) 35)]
-        [PrintOrder((uint) 76)]
+        [DisplayOrder(35)]
+        [PrintOrder(76)]
         [ImportExportExampleData("Address must contain between 1 and 40 characters.")]
         [SbaPrintColumnName("P-Addr Line 1 - Box 12h W Agent St Addr 1")]
         [MaxLength(40)]
@@ -376,8 +376,8 @@ namespace DorbeVo.Forms2026
         /// </summary>
         [IPayer("StreetAddress2")]
         [ImportExportColumnName("12i Room or suite no.")]
-        [DisplayOrder((uint) 36)]
-        [PrintOrder((uint) 75)]
+        [DisplayOrder(36)]
+        [PrintOrder(75)]
         [ImportExportExampleData("Address must contain between 1 and 40 characters.")]
         [SbaPrintColumnName("P-Addr Line 2 - Box 12hi W Agent St Addr 2")]
         [MaxLength(40)]
@@ -385,16 +385,16 @@ namespace DorbeVo.Forms2026
 
         [IPayer("City")]
         [ImportExportColumnName("12j City or town")]
-        [DisplayOrder((uint) 37)]
-        [PrintOrder((uint) 74)]
+        [DisplayOrder(37)]
+        [PrintOrder(74)]
         [ImportExportExampleData("City or Town must contain between 1 and 40 characters.   The city field cannot contain any special characters, such as dashes, slashes, periods, commas, etc.")]
         [MaxLength(40)]
         public string Withholding_City_ { get; set; }
 
         [IPayer("State")]
         [ImportExportColumnName("12k State or province")]
-        [DisplayOrder((uint) 38)]
-        [PrintOrder((uint) 69)]
+        [DisplayOrder(38)]
+        [PrintOrder(69)]
         [ImportExportExampleData("State or Province must contain only 2 alpha characters for a valid state or US Territory.    Reference the State Codes Tab for valid state codes.")]
         public string Withholding_state_ { get; set; }
 
@@ -406,8 +406,8 @@ namespace DorbeVo.Forms2026
         /// </summary>
         [IPayer("Country")]
         [ImportExportColumnName("12l Country")]
-        [DisplayOrder((uint) 39)]
-        [PrintOrder((uint) 0)]
+        [DisplayOrder(39)]
+        [PrintOrder(0)]
         [ImportExportExampleData("Country code must contain only 2 alpha characters for a valid Country.    Reference the Country Codes Tab for valid country codes.")]
         [DefaultValue("US")]
         public string Withholding_country_ { get; set; }
@@ -418,8 +418,8 @@ namespace DorbeVo.Forms2026
         /// (boxes 12j, 12k and 12l together).
         /// </summary>
         [ImportExportColumnName("Withholding City State Zip")]
-        [DisplayOrder((uint)40)]
-        [PrintOrder((uint)10)]
+        [DisplayOrder(40)]
+        [PrintOrder(10)]
         [ImportExportExampleData("")]
         [SbaPrintColumnName("P- Addr Line 3 -Box 12jkl W Agent City/St/Zip")]
         [Required()]
@@ -432,8 +432,8 @@ namespace DorbeVo.Forms2026
         /// </summary>
         [IPayer("PostalCode")]
         [ImportExportColumnName("12m ZIP or foreign postal code")]
-        [DisplayOrder((uint) 41)]
-        [PrintOrder((uint) 46)]
+        [DisplayOrder(41)]
+        [PrintOrder(46)]
         [ImportExportExampleData("ZIP or Foreign Postal Code must only contain 5 or 9 numeric characters.   If you are using a 9-digit code, you may include a hyphen after the 5th number.")]
         [MaxLength(15)]
         public string Withholding_zip_code_ { get; set; }
@@ -443,8 +443,8 @@ namespace DorbeVo.Forms2026
         /// agent's combined line, it is not Required.
         /// </summary>
         [ImportExportColumnName("Intermediary City State Zip")]
-        [DisplayOrder((uint)42)]
-        [PrintOrder((uint)9)]
+        [DisplayOrder(42)]
+        [PrintOrder(9)]
         [ImportExportExampleData("")]
         [SbaPrintColumnName("Box 15jklm City/St/Zip Addr")]
         [MaxLength(250)]
@@ -458,8 +458,8 @@ namespace DorbeVo.Forms2026
         /// </summary>
         [IPayer("PhoneNumber")]
         [ImportExportColumnName("Telephone no.")]
-        [DisplayOrder((uint) 43)]
-        [PrintOrder((uint) 20)]
+        [DisplayOrder(43)]
+        [PrintOrder(20)]
         [ImportExportExampleData("Withholding Agent's's Phone Number must contain 10 numeric characters.   You may include hyphens in the proper places. If not, hyphens will be added after import.")]
         [Required()]
         [MaxLength(25)]
@@ -471,8 +471,8 @@ namespace DorbeVo.Forms2026
         /// </summary>
         [IPayer("Email")]
         [ImportExportColumnName("Email")]
-        [DisplayOrder((uint) 44)]
-        [PrintOrder((uint) 19)]
+        [DisplayOrder(44)]
+        [PrintOrder(19)]
         [ImportExportExampleData("If added, Filer's Email must contain the @ symbol and at least one letter before and after the @ symbol.")]
         [MaxLength(250)]
         public string PEmail { get; set; }
@@ -483,16 +483,16 @@ namespace DorbeVo.Forms2026
         /// them up by name must use the exact spelling.
         /// </summary>
         [ImportExportColumnName("Recipirnt City State Country")]
-        [DisplayOrder((uint)45)]
-        [PrintOrder((uint)8)]
+        [DisplayOrder(45)]
+        [PrintOrder(8)]
         [ImportExportExampleData("")]
         [MaxLength(250)]
         public string RECIPIRNT_city_state_country { get; }
 
         [IRecipient("FirstName")]
         [ImportExportColumnName("13a Recipient’s First Name")]
-        [DisplayOrder((uint) 46)]
-        [PrintOrder((uint) 73)]
+        [DisplayOrder(46)]
+        [PrintOrder(73)]
         [ImportExportExampleData("Recipient's Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand.   If an invalid character is entered, there will be an error shown after you import your data.")]
         [SbaPrintColumnName("R-Line 1-Box 13a R-Name 1")]
         [MaxLength(40)]
@@ -504,16 +504,16 @@ namespace DorbeVo.Forms2026
         /// </summary>
         [IRecipient("MiddleName")]
         [ImportExportColumnName("13a Recipient’s middle initial")]
-        [DisplayOrder((uint) 47)]
-        [PrintOrder((uint) 0)]
+        [DisplayOrder(47)]
+        [PrintOrder(0)]
         [ImportExportExampleData("Must be 1 letter.")]
         [MaxLength(1)]
         public string Recipients_middle_ { get; set; }
 
         [IRecipient("LastName")]
         [ImportExportColumnName("13a Recipient's Last Name")]
-        [DisplayOrder((uint) 48)]
-        [PrintOrder((uint) 72)]
+        [DisplayOrder(48)]
+        [PrintOrder(72)]
         [ImportExportExampleData("Recipient's Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand.   If an invalid character is entered, there will be an error shown after you import your data.")]
         [SbaPrintColumnName("R-Line 2-Box 13a R-Name 2")]
         [MaxLength(40)]
@@ -521,8 +521,8 @@ namespace DorbeVo.Forms2026
 
         [IRecipient("Suffix")]
         [ImportExportColumnName("13a Recipient’s suffix")]
-        [DisplayOrder((uint) 49)]
-        [PrintOrder((uint) 0)]
+        [DisplayOrder(49)]
+        [PrintOrder(0)]
         [ImportExportExampleData("Must be 1 - 20 characters. Only use letters, single spaces, and hyphens (-).")]
         [MaxLength(20)]
         public string Recipients_suffix_ { get; set; }
@@ -533,15 +533,15 @@ namespace DorbeVo.Forms2026
         /// </summary>
         [IRecipient("BusinessName")]
         [ImportExportColumnName("13a Recipient’s Business or entity name")]
-        [DisplayOrder((uint) 50)]
-        [PrintOrder((uint) 0)]
+        [DisplayOrder(50)]
+        [PrintOrder(0)]
         [ImportExportExampleData("Required if TIN is EIN. Must be 1 - 40 characters. Only use letters, numbers, single spaces, hyphens (-), pounds (#), parentheses (), ampersands (&), and apostrophes (').")]
         [MaxLength(40)]
         public string Recipients_businessname_ { get; set; }
 
         [ImportExportColumnName("13b Recipient's country code")]
-        [DisplayOrder((uint) 51)]
-        [PrintOrder((uint) 47)]
+        [DisplayOrder(51)]
+        [PrintOrder(47)]
         [ImportExportExampleData("Recipient's Country Code must contain only 2 alpha characters for a valid Country.   Reference the Country Codes Tab for valid country codes.")]
         [SbaPrintColumnName("Box 13b R-Country Code")]
         [Required()]
@@ -554,8 +554,8 @@ namespace DorbeVo.Forms2026
         /// </summary>
         [IRecipient("StreetAddress1")]
         [ImportExportColumnName("13c Address (number and street)")]
-        [DisplayOrder((uint) 52)]
-        [PrintOrder((uint) 71)]
+        [DisplayOrder(52)]
+        [PrintOrder(71)]
         [ImportExportExampleData("Address must contain between 1 and 40 characters.")]
         [SbaPrintColumnName("R-Line 2 Box 13d Rcpt Addr 2")]
         [MaxLength(40)]
@@ -563,8 +563,8 @@ namespace DorbeVo.Forms2026
 
         [IRecipient("StreetAddress2")]
         [ImportExportColumnName("13d Apt. no.")]
-        [DisplayOrder((uint) 53)]
-        [PrintOrder((uint) 70)]
+        [DisplayOrder(53)]
+        [PrintOrder(70)]
         [ImportExportExampleData("Address must contain between 1 and 40 characters.")]
         [SbaPrintColumnName("R-Line 2 Box 13c Rcpt Addr 2")]
         [MaxLength(40)]
@@ -572,8 +572,8 @@ namespace DorbeVo.Forms2026
 
         [IRecipient("City")]
         [ImportExportColumnName("13e City or town")]
-        [DisplayOrder((uint) 54)]
-        [PrintOrder((uint) 63)]
+        [DisplayOrder(54)]
+        [PrintOrder(63)]
         [ImportExportExampleData("City or Town must contain between 1 and 40 characters.   The city field cannot contain any special characters, such as dashes, slashes, periods, commas, etc.")]
         [SbaPrintColumnName("R-Line 3 Box 13e R-City")]
         [MaxLength(40)]
@@ -581,24 +581,24 @@ namespace DorbeVo.Forms2026
 
         [IRecipient("State")]
         [ImportExportColumnName("13f State or province")]
-        [DisplayOrder((uint) 55)]
-        [PrintOrder((uint) 65)]
+        [DisplayOrder(55)]
+        [PrintOrder(65)]
         [ImportExportExampleData("State or Province must contain only 2 alpha characters for a valid state or US Territory.   Reference the State Codes Tab for valid state codes.")]
         [SbaPrintColumnName("R-Line 3 Box 13f R-State")]
         public string Recipients_state_ { get; set; }
 
         [IRecipient("Country")]
         [ImportExportColumnName("13g Country")]
-        [DisplayOrder((uint) 56)]
-        [PrintOrder((uint) 64)]
+        [DisplayOrder(56)]
+        [PrintOrder(64)]
         [ImportExportExampleData("Country must contain only 2 alpha characters for a valid Country.   Reference the Country Codes Tab for valid country codes.")]
         [SbaPrintColumnName("R-Line 3 Box 13g R-Country")]
         public string Recipients_country_ { get; set; }
 
         [IRecipient("PostalCode")]
         [ImportExportColumnName("13h ZIP or foreign postal code")]
-        [DisplayOrder((uint) 57)]
-        [PrintOrder((uint) 62)]
+        [DisplayOrder(57)]
+        [PrintOrder(62)]
         [ImportExportExampleData("ZIP or Foreign Postal Code must only contain 5 or 9 numeric characters.   If you are using a 9-digit code, you may include a hyphen after the 5th number.")]
         [SbaPrintColumnName("R-Line 3 Box 13h R-Zip")]
         [MaxLength(15)]
@@ -606,16 +606,16 @@ namespace DorbeVo.Forms2026
 
         [IRecipient("PhoneNumber")]
         [ImportExportColumnName("Telephone no.")]
-        [DisplayOrder((uint) 58)]
-        [PrintOrder((uint) 17)]
+        [DisplayOrder(58)]
+        [PrintOrder(17)]
         [ImportExportExampleData("Recipient's Phone Number must contain 10 numeric characters.   You may include hyphens in the proper places. If not, hyphens will be added after import.")]
         [MaxLength(25)]
         public string RPhone { get; set; }
 
         [IRecipient("Email")]
         [ImportExportColumnName("Email")]
-        [DisplayOrder((uint) 59)]
-        [PrintOrder((uint) 16)]
+        [DisplayOrder(59)]
+        [PrintOrder(16)]
         [ImportExportExampleData("If added, Recipient's Email must contain the @ symbol and at least one letter before and after the @ symbol.")]
         [MaxLength(250)]
         public string REmail { get; set; }
@@ -626,8 +626,8 @@ namespace DorbeVo.Forms2026
         /// </summary>
         [IRecipient("TinNumber")]
         [ImportExportColumnName("13i Recipient's U.S. TIN, if any")]
-        [DisplayOrder((uint) 60)]
-        [PrintOrder((uint) 50)]
+        [DisplayOrder(60)]
+        [PrintOrder(50)]
         [ImportExportExampleData("Recipient's Tax ID must be 9 numeric digits as an   EIN XX-XXXXXXX,   SSN XXX-XX-XXXX, or   Unknown XXXXXXXXX.")]
         [SbaPrintColumnName("R-TIN - Box 13i R US TIN")]
         [Required()]
@@ -639,8 +639,8 @@ namespace DorbeVo.Forms2026
         /// other status codes allow 2.
         /// </summary>
         [ImportExportColumnName("13j Chapter 3 status code")]
-        [DisplayOrder((uint) 61)]
-        [PrintOrder((uint) 0)]
+        [DisplayOrder(61)]
+        [PrintOrder(0)]
         [ImportExportExampleData("Status code must be 2 numeric digits. Acceptable Codes are listed on the \"Form Codes\" tab.")]
         [SbaPrintColumnName("13j 3 Stat Code")]
         [Required()]
@@ -648,8 +648,8 @@ namespace DorbeVo.Forms2026
         public string _13j_Ch3_status_code_ { get; set; }
 
         [ImportExportColumnName("13k Chapter 4 status code")]
-        [DisplayOrder((uint) 62)]
-        [PrintOrder((uint) 0)]
+        [DisplayOrder(62)]
+        [PrintOrder(0)]
         [ImportExportExampleData("Status code must be 2 numeric digits. Acceptable Codes are listed on the \"Form Codes\" tab.")]
         [SbaPrintColumnName("Box 13k 4 Stat Code")]
         [MaxLength(2)]
@@ -660,32 +660,32 @@ namespace DorbeVo.Forms2026
         /// periods.
         /// </summary>
         [ImportExportColumnName("13l Recipient's GIIN")]
-        [DisplayOrder((uint) 63)]
-        [PrintOrder((uint) 81)]
+        [DisplayOrder(63)]
+        [PrintOrder(81)]
         [ImportExportExampleData("Recipient's GIIN must be 16 alphanumeric digits plus periods formatted as XXXXXX.XXXXX.XX.XXX   Characters 14 & 15 MUST be alpha upper case only (LE, SL, ME, BR, SP, SF, SD, SS or SB).")]
         [SbaPrintColumnName("Box 13l R GIIN")]
         [MaxLength(19)]
         public string RECIPIENTS_GIIN_ { get; set; }
 
         [ImportExportColumnName("13m Recipient's FTIN, if any")]
-        [DisplayOrder((uint) 64)]
-        [PrintOrder((uint) 85)]
+        [DisplayOrder(64)]
+        [PrintOrder(85)]
         [ImportExportExampleData("Recipient's Foreign Tax Identification Number must be a maximum of 22 alpha numeric characters.   Allowable characters are blank, ampersand (&), hyphen (-), comma (,), apostrophe ('), forward slash (/), hashtag (#) and period (.).")]
         [SbaPrintColumnName("Box 13m R Foreign ID")]
         [MaxLength(22)]
         public string RECIPIENTS_foreign_tax_ID_ { get; set; }
 
         [ImportExportColumnName("13n LOB code")]
-        [DisplayOrder((uint) 65)]
-        [PrintOrder((uint) 82)]
+        [DisplayOrder(65)]
+        [PrintOrder(82)]
         [ImportExportExampleData("LOB code must be 2 numeric digits. Acceptable Codes are listed on the \"Form Codes\" tab.")]
         [SbaPrintColumnName("Box 13n LOB code")]
         [MaxLength(2)]
         public string LOB_code_ { get; set; }
 
         [ImportExportColumnName("13o Recipient's account number")]
-        [DisplayOrder((uint) 66)]
-        [PrintOrder((uint) 84)]
+        [DisplayOrder(66)]
+        [PrintOrder(84)]
         [ImportExportExampleData("Recipient's Account Number can contain up to 20 alpha-numeric characters.")]
         [SbaPrintColumnName("Box 13o R Account Num")]
         [MaxLength(20)]
@@ -696,32 +696,32 @@ namespace DorbeVo.Forms2026
         /// a date, so no calendar check comes from this declaration.
         /// </summary>
         [ImportExportColumnName("13p Recipient’s date of birth (YYYYMMDD)")]
-        [DisplayOrder((uint) 67)]
-        [PrintOrder((uint) 18)]
+        [DisplayOrder(67)]
+        [PrintOrder(18)]
         [ImportExportExampleData("Recipient’s date of birth must be formatted as YYYYMMDD.")]
         [SbaPrintColumnName("Box 13p R DOB")]
         [MaxLength(10)]
         public string RECIPIENTS_DOB_ { get; set; }
 
         [ImportExportColumnName("14a Primary Withholding Agent's Name 1 (if applicable)")]
-        [DisplayOrder((uint) 68)]
-        [PrintOrder((uint) 34)]
+        [DisplayOrder(68)]
+        [PrintOrder(34)]
         [ImportExportExampleData("Primary Withholding Agent’s Name must contain between 1 and 40 characters.")]
         [SbaPrintColumnName("Box 14a PW Agent Name 1")]
         [MaxLength(40)]
         public string Primary_Witholding_Agents_name1_ { get; set; }
 
         [ImportExportColumnName("14a Primary Withholding Agent's Name 2 (if applicable)")]
-        [DisplayOrder((uint) 69)]
-        [PrintOrder((uint) 35)]
+        [DisplayOrder(69)]
+        [PrintOrder(35)]
         [ImportExportExampleData("Primary Withholding Agent’s Name must contain between 1 and 40 characters.")]
         [SbaPrintColumnName("Box 14a PW Agent Name 2")]
         [MaxLength(40)]
         public string Primary_Witholding_Agents_name2_ { get; set; }
 
         [ImportExportColumnName("14b Primary Withholding Agent's EIN")]
-        [DisplayOrder((uint) 70)]
-        [PrintOrder((uint) 51)]
+        [DisplayOrder(70)]
+        [PrintOrder(51)]
         [ImportExportExampleData("Primary Withholding Agent’s employer identification no. must be 9 numeric digits as   EIN XX-XXXXXXX. ")]
         [SbaPrintColumnName("Box 14b PW Agent EIN")]
         [MaxLength(11)]
@@ -732,39 +732,39 @@ namespace DorbeVo.Forms2026
         /// which will appear in exported example rows.
         /// </summary>
         [ImportExportColumnName("15 Check if pro-rata basis reporting")]
-        [DisplayOrder((uint) 71)]
-        [PrintOrder((uint) 83)]
+        [DisplayOrder(71)]
+        [PrintOrder(83)]
         [ImportExportExampleData("\"This field must say TRUE if pro-rata basis reporting.   If not, enter FALSE or leave this field blank.   Blank = FALSE.")]
         [SbaPrintColumnName("Box 15 Pro-Rata CB")]
         public Boolean? Pro_rata_basis_reporting_ { get; set; }
 
         [ImportExportColumnName("15a Intermediary or flow-through entity's EIN, if any")]
-        [DisplayOrder((uint) 72)]
-        [PrintOrder((uint) 80)]
+        [DisplayOrder(72)]
+        [PrintOrder(80)]
         [ImportExportExampleData("Intermediary or flow-through entity’s EIN must be 9 numeric digits as   EIN XX-XXXXXXX.")]
         [SbaPrintColumnName("Box 15a I-flow Entity EIN")]
         [MaxLength(11)]
         public string Intermediary_entitys_EIN_ { get; set; }
 
         [ImportExportColumnName("15b Chapter 3 status code")]
-        [DisplayOrder((uint) 73)]
-        [PrintOrder((uint) 42)]
+        [DisplayOrder(73)]
+        [PrintOrder(42)]
         [ImportExportExampleData("Status code must be 2 numeric digits. Acceptable Codes are listed on the \"Form Codes\" tab.")]
         [SbaPrintColumnName("Box 15b 3 Stat Code")]
         [MaxLength(2)]
         public string _15b_Ch3_status_code_ { get; set; }
 
         [ImportExportColumnName("15c Chapter 4 status code")]
-        [DisplayOrder((uint) 74)]
-        [PrintOrder((uint) 41)]
+        [DisplayOrder(74)]
+        [PrintOrder(41)]
         [ImportExportExampleData("Status code must be 2 numeric digits. Acceptable Codes are listed on the \"Form Codes\" tab.")]
         [SbaPrintColumnName("Box 15c 4 Stat Code")]
         [MaxLength(2)]
         public string _15c_Ch4_status_code_ { get; set; }
 
         [ImportExportColumnName("15d Intermediary or flow-through entity's name")]
-        [DisplayOrder((uint) 75)]
-        [PrintOrder((uint) 32)]
+        [DisplayOrder(75)]
+        [PrintOrder(32)]
         [ImportExportExampleData("Intermediary or flow-through entity name must contain 1 - 40 characters. It may only contain A-Z, 0-9, hyphens (-), apostrophes ('), ampersand (&), period (.) and comma (,).")]
         [SbaPrintColumnName("Box 15d I-flow Entity Name")]
         [MaxLength(40)]
@@ -774,59 +774,59 @@ namespace DorbeVo.Forms2026
         /// Same 19-character GIIN layout as box 12e.
         /// </summary>
         [ImportExportColumnName("15e Intermediary or flow-through entity's GIIN")]
-        [DisplayOrder((uint) 76)]
-        [PrintOrder((uint) 78)]
+        [DisplayOrder(76)]
+        [PrintOrder(78)]
         [ImportExportExampleData("Intermediary or flow-through entity’s GIIN must be 16 alphanumeric digits plus periods formatted as XXXXXX.XXXXX.XX.XXX   Characters 14 & 15 MUST be alpha upper case only (LE, SL, ME, BR, SP, SF, SD, SS or SB).")]
         [SbaPrintColumnName("Box 15e I-flow Entity GIIN")]
         [MaxLength(19)]
         public string Intermediary_entitys_GIIN_ { get; set; }
 
         [ImportExportColumnName("15f Country code")]
-        [DisplayOrder((uint) 77)]
-        [PrintOrder((uint) 37)]
+        [DisplayOrder(77)]
+        [PrintOrder(37)]
         [ImportExportExampleData("Country must contain only 2 alpha characters for a valid Country.    Reference the Country Codes Tab for valid country codes.")]
         [SbaPrintColumnName("Box 15f Country Code")]
         public string _15f_Country_code_ { get; set; }
 
         [ImportExportColumnName("15g FTIN, if any")]
-        [DisplayOrder((uint) 78)]
-        [PrintOrder((uint) 79)]
+        [DisplayOrder(78)]
+        [PrintOrder(79)]
         [ImportExportExampleData("Foreign Tax Identification Number must be a maximum of 22 numeric digits.")]
         [SbaPrintColumnName("Box 15g Foreign ID")]
         [MaxLength(22)]
         public string Foreign_tax_ID_ { get; set; }
 
         [ImportExportColumnName("15h Address (number and street)")]
-        [DisplayOrder((uint) 79)]
-        [PrintOrder((uint) 30)]
+        [DisplayOrder(79)]
+        [PrintOrder(30)]
         [ImportExportExampleData("Address must contain between 1 and 40 characters.")]
         [SbaPrintColumnName("Box 15hi St Addr")]
         [MaxLength(40)]
         public string Intermediary_address1_ { get; set; }
 
         [ImportExportColumnName("15i Room or suite no.")]
-        [DisplayOrder((uint) 80)]
-        [PrintOrder((uint) 0)]
+        [DisplayOrder(80)]
+        [PrintOrder(0)]
         [ImportExportExampleData("Address must contain between 1 and 40 characters.")]
         [MaxLength(40)]
         public string Intermediary_address2_ { get; set; }
 
         [ImportExportColumnName("15j City or town")]
-        [DisplayOrder((uint) 81)]
-        [PrintOrder((uint) 77)]
+        [DisplayOrder(81)]
+        [PrintOrder(77)]
         [ImportExportExampleData("City or Town must contain between 1 and 40 characters.    The city field cannot contain any special characters, such as dashes, slashes, periods, commas, etc.")]
         [MaxLength(40)]
         public string Intermediary_city_ { get; set; }
 
         [ImportExportColumnName("15k State or province")]
-        [DisplayOrder((uint) 82)]
-        [PrintOrder((uint) 61)]
+        [DisplayOrder(82)]
+        [PrintOrder(61)]
         [ImportExportExampleData("State or Province must contain only 2 alpha characters for a valid state or US Territory.   Reference the State Codes Tab for valid state codes.")]
         public string Intermediary_state_ { get; set; }
 
         [ImportExportColumnName("15l Country")]
-        [DisplayOrder((uint) 83)]
-        [PrintOrder((uint) 60)]
+        [DisplayOrder(83)]
+        [PrintOrder(60)]
         [ImportExportExampleData("Country must contain only 2 alpha characters for a valid Country.   Reference the Country Codes Tab for valid country codes.")]
         public string Intermediary_country_ { get; set; }
 
@@ -834,23 +834,23 @@ namespace DorbeVo.Forms2026
         /// A 10-character limit, enough for NNNNN-NNNN.
         /// </summary>
         [ImportExportColumnName("15m ZIP or foreign postal code")]
-        [DisplayOrder((uint) 84)]
-        [PrintOrder((uint) 59)]
+        [DisplayOrder(84)]
+        [PrintOrder(59)]
         [ImportExportExampleData("ZIP or Foreign Postal Code must only contain 5 or 9 numeric characters.   If you are using a 9-digit code, you may include a hyphen after the 5th number.")]
         [MaxLength(10)]
         public string Intermediary_zip_code_ { get; set; }
 
         [ImportExportColumnName("16a Payer's name")]
-        [DisplayOrder((uint) 85)]
-        [PrintOrder((uint) 33)]
+        [DisplayOrder(85)]
+        [PrintOrder(33)]
         [ImportExportExampleData("Payer's Name must contain between 1 and 40 characters.")]
         [SbaPrintColumnName("Box 16a Payer Name")]
         [MaxLength(40)]
         public string Payers_name_ { get; set; }
 
         [ImportExportColumnName("16b Payer's TIN")]
-        [DisplayOrder((uint) 86)]
-        [PrintOrder((uint) 57)]
+        [DisplayOrder(86)]
+        [PrintOrder(57)]
         [ImportExportExampleData("Payer's Tax ID must be 9 numeric digits as an    EIN XX-XXXXXXX,    SSN XXX-XX-XXXX,    or Unknown XXXXXXXXX.")]
         [SbaPrintColumnName("Box 16b Payer TIN")]
         [MaxLength(11)]
@@ -860,32 +860,32 @@ namespace DorbeVo.Forms2026
         /// Same 19-character GIIN layout as box 12e.
         /// </summary>
         [ImportExportColumnName("16c Payer's GIIN")]
-        [DisplayOrder((uint) 87)]
-        [PrintOrder((uint) 45)]
+        [DisplayOrder(87)]
+        [PrintOrder(45)]
         [ImportExportExampleData("Payer's GIIN must be 16 alphanumeric digits plus periods formatted as XXXXXX.XXXXX.XX.XXX   Characters 14 & 15 MUST be alpha upper case only (LE, SL, ME, BR, SP, SF, SD, SS or SB).")]
         [SbaPrintColumnName("Box 16c Payer GIIN")]
         [MaxLength(19)]
         public string Payers_entitys_GIIN_ { get; set; }
 
         [ImportExportColumnName("16d Chapter 3 status code")]
-        [DisplayOrder((uint) 88)]
-        [PrintOrder((uint) 43)]
+        [DisplayOrder(88)]
+        [PrintOrder(43)]
         [ImportExportExampleData("Status code must be 2 numeric digits. Acceptable Codes are listed on the \"Form Codes\" tab.")]
         [SbaPrintColumnName("Box 16d 3 Stat Code")]
         [MaxLength(2)]
         public string _16d_Ch3_status_code_ { get; set; }
 
         [ImportExportColumnName("16e Chapter 4 status code")]
-        [DisplayOrder((uint) 89)]
-        [PrintOrder((uint) 44)]
+        [DisplayOrder(89)]
+        [PrintOrder(44)]
         [ImportExportExampleData("Status code must be 2 numeric digits. Acceptable Codes are listed on the \"Form Codes\" tab.")]
         [SbaPrintColumnName("Box 16e 4 Stat Code")]
         [MaxLength(2)]
         public string _16e_Ch4_status_code_ { get; set; }
 
         [ImportExportColumnName("17a State income tax withheld")]
-        [DisplayOrder((uint) 90)]
-        [PrintOrder((uint) 38)]
+        [DisplayOrder(90)]
+        [PrintOrder(38)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 17a State Amount")]
         public Decimal? State_income_tax_withheld_ { get; set; }
@@ -895,16 +895,16 @@ namespace DorbeVo.Forms2026
         /// must be kept in step by hand.
         /// </summary>
         [ImportExportColumnName("17b Payer's state tax no.")]
-        [DisplayOrder((uint) 91)]
-        [PrintOrder((uint) 40)]
+        [DisplayOrder(91)]
+        [PrintOrder(40)]
         [ImportExportExampleData("Maximum alpha numeric characters allowed is 10.")]
         [SbaPrintColumnName("Box 17b Payer St ID")]
         [MaxLength(12)]
         public string Payers_state_tax_no_ { get; set; }
 
         [ImportExportColumnName("17c Name of state")]
-        [DisplayOrder((uint) 92)]
-        [PrintOrder((uint) 39)]
+        [DisplayOrder(92)]
+        [PrintOrder(39)]
         [ImportExportExampleData("State Code must contain only 2 alpha characters.")]
         [SbaPrintColumnName("Box 17c State")]
         public string Name_of_state_ { get; set; }
@@ -914,8 +914,8 @@ namespace DorbeVo.Forms2026
         /// puts it last in both.
         /// </summary>
         [ImportExportColumnName("UNIQUE FORM IDENTIFIER")]
-        [DisplayOrder((uint) 93)]
-        [PrintOrder((uint) 94)]
+        [DisplayOrder(93)]
+        [PrintOrder(94)]
         [ImportExportExampleData("Numeric field, 10 digits")]
         [SbaPrintColumnName("Unique Identifier")]
         [Required()]

@@ -12,7 +12,7 @@ namespace DorbeVo.Forms2026
     /// properties are values the implementation builds, so they are never set from input.
     /// </summary>
     [DataInterface]
-    [FormYear((short)2026)]
+    [FormYear(2026)]
     [FormType("1095-B")]
     [ImportExportTitle("1095-B")]
     [DisplayOrder(21)]

@@ -7,7 +7,7 @@ namespace DorbeVo.Forms2026
   /// <summary>
   /// Form_1098_E (0.0.0.0) subset.
   /// </summary>
-  [FormYear((short)2026)]
+  [FormYear(2026)]
   [FormType("1098-E")]
   [ImportExportTitle("1098-E")]
   [DisplayOrder(5)]

@@ -12,7 +12,7 @@ namespace DorbeVo.Forms2026
     /// field needs a fresh number and the later ones shifted.
     /// </summary>
     [DataInterface]
-    [FormYear((short)2026)]
+    [FormYear(2026)]
     [FormType("1099-B")]
     [ImportExportTitle("1099-B")]
     [DisplayOrder(6)]

@@ -10,7 +10,7 @@ namespace DorbeVo.Forms2026
     /// form among the other forms, not among the fields.
     /// </summary>
     [DataInterface]
-    [FormYear((short)2026)]
+    [FormYear(2026)]
     [FormType("1099-G")]
     [ImportExportTitle("1099-G")]
     [DisplayOrder(12)]

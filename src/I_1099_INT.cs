@@ -12,7 +12,7 @@ namespace DorbeVo.Forms2026
     /// the SbaPrintColumnName values are what differ.
     /// </summary>
     [DataInterface]
-    [FormYear((short)2026)]
+    [FormYear(2026)]
     [FormType("1099-INT")]
     [ImportExportTitle("1099-INT")]
     [DisplayOrder(9)]

@@ -14,7 +14,7 @@ namespace DorbeVo.Forms2026
     /// the distinct key, running 0 to 67 with no gaps.
     /// </summary>
     [DataInterface]
-    [FormYear((short)2026)]
+    [FormYear(2026)]
     [FormType("1099-K")]
     [ImportExportTitle("1099-K")]
     [DisplayOrder(11)]

@@ -13,7 +13,7 @@ namespace DorbeVo.Forms2026
     /// value. PrintOrder values are not unique: many fields share 0.
     /// </summary>
     [DataInterface]
-    [FormYear((Int16)2026)]
+    [FormYear(2026)]
     [FormType("1099-MISC")]
     [ImportExportTitle("1099-MISC")]
     [DisplayOrder(0)]

@@ -13,7 +13,7 @@ namespace DorbeVo.Forms2026
     /// order cannot come from that attribute alone.
     /// </summary>
     [DataInterface]
-    [FormYear((short)2026)]
+    [FormYear(2026)]
     [FormType("1099-NEC")]
     [ImportExportTitle("1099-NEC")]
     [DisplayOrder(1)]

@@ -19,7 +19,7 @@ using System.ComponentModel.DataAnnotations;
 /// amount below holds whatever the caller stores.
 /// </summary>
 [DataInterface]
-[FormYear((short)2026)]
+[FormYear(2026)]
 [FormType("940")]
 [ImportExportTitle("940")]
 [DisplayOrder(32)]

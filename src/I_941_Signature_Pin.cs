@@ -9,7 +9,7 @@ namespace DorbeVo.Forms2026
     /// what its form type, import/export title and display position 31 come from.
     /// </summary>
     [DataInterface]
-    [FormYear((short)2026)]
+    [FormYear(2026)]
     [FormType("941-Signature-Pin")]
     [ImportExportTitle("941-Signature-Pin")]
     [DisplayOrder(31)]

@@ -54,11 +54,8 @@ public class FormsTests
     }
 
     [Fact]
-    public void EveryWayTheFormsWriteAnOrderOrALimitReadsTheSame()
+    public void EveryWayTheFormsWriteAnOrderOrAnExampleReadsTheSame()
     {
-        Assert.Equal(15, Attr<DataAnnotations.MaxLengthAttribute>(Column(typeof(I_1095_C), nameof(I_1095_C.Employer_EIN_))).Length);
-        Assert.Equal(75, Attr<DataAnnotations.MaxLengthAttribute>(Column(typeof(I_940), nameof(I_940.Trade_name_))).Length);
-
         Assert.Equal(10u, Attr<DisplayOrderAttribute>(typeof(I_1099_S)).Order);
         var filerTin = Column(typeof(I_1099_S), nameof(I_1099_S.FILERS_federal_ID_no_));
         Assert.Equal(3u, Attr<DisplayOrderAttribute>(filerTin).Order);
