@@ -5,7 +5,7 @@ namespace DorbeVo.Forms2026
   using System.ComponentModel;
   using System.ComponentModel.DataAnnotations;
   /// <summary>
-  /// Form_1098_E (0.0.0.0) subset.
+  /// The 1098-E record.
   /// </summary>
   [FormYear(2026)]
   [FormType("1098-E")]
